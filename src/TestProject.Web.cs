@@ -1,0 +1,774 @@
+namespace TestProject.Web
+{
+    using System;
+    using System.ComponentModel;
+    using System.ComponentModel.DataAnnotations;
+    using System.Data.Objects.DataClasses;
+    using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices.Server;
+    using System.Xml;
+    using System.Xml.Serialization;
+    
+    
+    // The MetadataTypeAttribute identifies aspnet_UsersMetadata as the class
+    // that carries additional metadata for the aspnet_Users class.
+    [MetadataTypeAttribute(typeof(aspnet_Users.aspnet_UsersMetadata))]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="aspnet_Users")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Factory Method
+        /// <summary>
+        /// Create a new aspnet_Users object.
+        /// </summary>
+        /// <param name="applicationId">Initial value of the ApplicationId property.</param>
+        /// <param name="userId">Initial value of the UserId property.</param>
+        /// <param name="userName">Initial value of the UserName property.</param>
+        /// <param name="loweredUserName">Initial value of the LoweredUserName property.</param>
+        /// <param name="isAnonymous">Initial value of the IsAnonymous property.</param>
+        /// <param name="lastActivityDate">Initial value of the LastActivityDate property.</param>
+        public static aspnet_Users Createaspnet_Users(global::System.Guid applicationId, global::System.Guid userId, string userName, string loweredUserName, bool isAnonymous, global::System.DateTime lastActivityDate)
+        {
+            // Only the non-nullable members are parameters here. MobileAlias and the navigation
+            // links stay null until set separately.
+            aspnet_Users aspnet_Users = new aspnet_Users();
+            aspnet_Users.ApplicationId = applicationId;
+            aspnet_Users.UserId = userId;
+            aspnet_Users.UserName = userName;
+            // Stored exactly as passed. Nothing here derives it from userName, so the caller must
+            // supply the lowered form.
+            aspnet_Users.LoweredUserName = loweredUserName;
+            aspnet_Users.IsAnonymous = isAnonymous;
+            aspnet_Users.LastActivityDate = lastActivityDate;
+            return aspnet_Users;
+        }
+        #endregion
+        #region Primitive Properties
+        /// <summary>
+        /// ApplicationId is a plain scalar, not part of the key. Changing it does not move the
+        /// aspnet_Applications link; the two are kept in step only by whoever sets them.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Guid ApplicationId
+        {
+            get
+            {
+                return _ApplicationId;
+            }
+            set
+            {
+                // The changing notice must come before the field is written and the changed notice
+                // after it. The change tracker records the original value on the first call and
+                // marks the property modified on the second; reversing them loses the original.
+                this.ReportPropertyChanging("ApplicationId");
+                // For a value type the call returns the value unchanged. It is kept so every
+                // setter goes through the same path.
+                _ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ApplicationId");
+            }
+        }
+        private global::System.Guid _ApplicationId;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Guid UserId
+        {
+            get
+            {
+                return _UserId;
+            }
+            set
+            {
+                // This is the entity key. The equality check makes re-assigning the same value a
+                // no-op. Entity Framework rejects a real key change on a tracked entity in
+                // ReportPropertyChanging.
+                if (_UserId != value)
+                {
+                    this.ReportPropertyChanging("UserId");
+                    _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("UserId");
+                }
+            }
+        }
+        private global::System.Guid _UserId;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserName
+        {
+            get
+            {
+                return _UserName;
+            }
+            set
+            {
+                this.ReportPropertyChanging("UserName");
+                // Passing false makes a null name throw a ConstraintException instead of reaching
+                // the store as a null in a non-null column. An empty string is still accepted.
+                _UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("UserName");
+            }
+        }
+        private string _UserName;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string LoweredUserName
+        {
+            get
+            {
+                return _LoweredUserName;
+            }
+            set
+            {
+                this.ReportPropertyChanging("LoweredUserName");
+                _LoweredUserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("LoweredUserName");
+            }
+        }
+        private string _LoweredUserName;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string MobileAlias
+        {
+            get
+            {
+                return _MobileAlias;
+            }
+            set
+            {
+                this.ReportPropertyChanging("MobileAlias");
+                // true permits null here, matching IsNullable=true on the attribute above. The
+                // attribute and this flag must change together.
+                _MobileAlias = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("MobileAlias");
+            }
+        }
+        private string _MobileAlias;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsAnonymous
+        {
+            get
+            {
+                return _IsAnonymous;
+            }
+            set
+            {
+                this.ReportPropertyChanging("IsAnonymous");
+                _IsAnonymous = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("IsAnonymous");
+            }
+        }
+        private bool _IsAnonymous;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.DateTime LastActivityDate
+        {
+            get
+            {
+                return _LastActivityDate;
+            }
+            set
+            {
+                this.ReportPropertyChanging("LastActivityDate");
+                _LastActivityDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("LastActivityDate");
+            }
+        }
+        private global::System.DateTime _LastActivityDate;
+        #endregion
+        #region Navigation Properties
+        
+        /// <summary>
+        /// The XML and SOAP serializers skip this link because they cannot follow the two-way
+        /// reference back to the user. The DataContract serializer still sends it, and
+        /// IsReference=true on the class handles the cycle.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public aspnet_Applications aspnet_Applications
+        {
+            get
+            {
+                // The relationship name and role strings must match the model exactly. A mismatch
+                // is not caught at compile time and fails when the property is first read.
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications").Value;
+            }
+            // Assigning null clears the link; assigning another application repoints it. The
+            // change is tracked through the relationship manager, not through ApplicationId.
+            set
+            {
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications").Value = value;
+            }
+        }
+        
+        /// <summary>
+        /// Browsable(false) keeps the raw reference object out of designers and property grids. The
+        /// plain aspnet_Applications property is the one meant for binding.
+        /// </summary>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [Browsable(false)]
+        public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Applications> aspnet_ApplicationsReference
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications");
+            }
+            set
+            {
+                // A null reference is ignored rather than passed on, so assigning null here never
+                // clears the link. To unlink, set the aspnet_Applications property to null.
+                // Initialization only succeeds on an entity not yet attached to a context.
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications", value);
+                }
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Me__UserI__4C6B5938", "aspnet_Membership")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public aspnet_Membership aspnet_Membership
+        {
+            // Read as a single reference, so at most one membership row exists per user in the
+            // model.
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Membership>("TalmeLin_devModel.FK__aspnet_Me__UserI__4C6B5938", "aspnet_Membership").Value;
+            }
+            set
+            {
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Membership>("TalmeLin_devModel.FK__aspnet_Me__UserI__4C6B5938", "aspnet_Membership").Value = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [Browsable(false)]
+        public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Membership> aspnet_MembershipReference
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Membership>("TalmeLin_devModel.FK__aspnet_Me__UserI__4C6B5938", "aspnet_Membership");
+            }
+            set
+            {
+                // Same null rule as the other references. This setter only attaches an
+                // already-built reference, typically during deserialization.
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Membership>("TalmeLin_devModel.FK__aspnet_Me__UserI__4C6B5938", "aspnet_Membership", value);
+                }
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Pe__UserI__078C1F06", "aspnet_PersonalizationPerUser")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_PersonalizationPerUser> aspnet_PersonalizationPerUser
+        {
+            get
+            {
+                // Never null. The relationship manager creates an empty collection on first
+                // access, so callers can add to it without a null check.
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_PersonalizationPerUser>("TalmeLin_devModel.FK__aspnet_Pe__UserI__078C1F06", "aspnet_PersonalizationPerUser");
+            }
+            set
+            {
+                // Replacing the whole collection is only possible before the entity is tracked.
+                // Afterwards, add to or remove from the existing collection instead.
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_PersonalizationPerUser>("TalmeLin_devModel.FK__aspnet_Pe__UserI__078C1F06", "aspnet_PersonalizationPerUser", value);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Read as a single reference, so a user has at most one profile row in the model.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Pr__UserI__607251E5", "aspnet_Profile")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public aspnet_Profile aspnet_Profile
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Profile>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Profile").Value;
+            }
+            set
+            {
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Profile>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Profile").Value = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [Browsable(false)]
+        public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Profile> aspnet_ProfileReference
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Profile>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Profile");
+            }
+            set
+            {
+                // Null is ignored here, as on the other reference setters.
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Profile>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Profile", value);
+                }
+            }
+        }
+        
+        /// <summary>
+        /// This link has no foreign-key entity of its own. The join through aspnet_UsersInRoles is
+        /// hidden, so adding a role to the collection and saving inserts the join row.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "aspnet_UsersInRoles", "aspnet_Roles")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_Roles> aspnet_Roles
+        {
+            get
+            {
+                // Both ends are collections, so the same role object also lists this user in its
+                // own collection once both are loaded or tracked.
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Roles>("TalmeLin_devModel.aspnet_UsersInRoles", "aspnet_Roles");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Roles>("TalmeLin_devModel.aspnet_UsersInRoles", "aspnet_Roles", value);
+                }
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Dummy type to hold the attributes for this metadata class.
+        /// </summary>
+        internal sealed class aspnet_UsersMetadata
+        {
+            
+            /// <summary>
+            /// Never constructed. The private constructor stops that, and the class exists only so
+            /// attributes on its properties can be read through MetadataTypeAttribute.
+            /// </summary>
+            private aspnet_UsersMetadata()
+            {
+            }
+
+            /// <summary>
+            /// Each property here must match a property of aspnet_Users by name and type.
+            /// Otherwise, validation attributes placed on it are not applied to the entity.
+            /// </summary>
+            public global::System.Guid ApplicationId { get; set; }
+
+            public aspnet_Applications aspnet_Applications { get; set; }
+
+            public aspnet_Membership aspnet_Membership { get; set; }
+
+            public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_PersonalizationPerUser> aspnet_PersonalizationPerUser { get; set; }
+
+            public aspnet_Profile aspnet_Profile { get; set; }
+
+            public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_Roles> aspnet_Roles { get; set; }
+
+            public bool IsAnonymous { get; set; }
+
+            public global::System.DateTime LastActivityDate { get; set; }
+
+            public string LoweredUserName { get; set; }
+
+            public string MobileAlias { get; set; }
+
+            public global::System.Guid UserId { get; set; }
+
+            public string UserName { get; set; }
+
+        }
+
+    }
+    
+    // The MetadataTypeAttribute identifies aspnet_WebEvent_EventsMetadata as the class
+    // that carries additional metadata for the aspnet_WebEvent_Events class.
+    [MetadataTypeAttribute(typeof(aspnet_WebEvent_Events.aspnet_WebEvent_EventsMetadata))]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="aspnet_WebEvent_Events")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class aspnet_WebEvent_Events : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Factory Method
+        /// <summary>
+        /// Create a new aspnet_WebEvent_Events object.
+        /// </summary>
+        /// <param name="eventId">Initial value of the EventId property.</param>
+        /// <param name="eventTimeUtc">Initial value of the EventTimeUtc property.</param>
+        /// <param name="eventTime">Initial value of the EventTime property.</param>
+        /// <param name="eventType">Initial value of the EventType property.</param>
+        /// <param name="eventSequence">Initial value of the EventSequence property.</param>
+        /// <param name="eventOccurrence">Initial value of the EventOccurrence property.</param>
+        /// <param name="eventCode">Initial value of the EventCode property.</param>
+        /// <param name="eventDetailCode">Initial value of the EventDetailCode property.</param>
+        /// <param name="machineName">Initial value of the MachineName property.</param>
+        public static aspnet_WebEvent_Events Createaspnet_WebEvent_Events(string eventId, global::System.DateTime eventTimeUtc, global::System.DateTime eventTime, string eventType, decimal eventSequence, decimal eventOccurrence, int eventCode, int eventDetailCode, string machineName)
+        {
+            // EventId is the key and is passed in, not generated, so the caller must supply a
+            // unique string per row.
+            aspnet_WebEvent_Events aspnet_WebEvent_Events = new aspnet_WebEvent_Events();
+            aspnet_WebEvent_Events.EventId = eventId;
+            // Both times are required and set independently. Nothing here converts one into the
+            // other, so keeping them consistent is up to the caller.
+            aspnet_WebEvent_Events.EventTimeUtc = eventTimeUtc;
+            aspnet_WebEvent_Events.EventTime = eventTime;
+            aspnet_WebEvent_Events.EventType = eventType;
+            // EventSequence and EventOccurrence are decimal rather than integer, matching a
+            // numeric store column wider than int.
+            aspnet_WebEvent_Events.EventSequence = eventSequence;
+            aspnet_WebEvent_Events.EventOccurrence = eventOccurrence;
+            aspnet_WebEvent_Events.EventCode = eventCode;
+            aspnet_WebEvent_Events.EventDetailCode = eventDetailCode;
+            aspnet_WebEvent_Events.MachineName = machineName;
+            return aspnet_WebEvent_Events;
+        }
+        #endregion
+        #region Primitive Properties
+        
+        /// <summary>
+        /// The key is a string, so equality is ordinal in the setter check below. Two ids that
+        /// differ only in case count as different here.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string EventId
+        {
+            get
+            {
+                return _EventId;
+            }
+            set
+            {
+                // This skips reporting when the same id is assigned again, so re-setting the key
+                // on a tracked event does not raise the key-change error.
+                if (_EventId != value)
+                {
+                    this.ReportPropertyChanging("EventId");
+                    // false rejects a null id with a ConstraintException before it can reach the
+                    // store.
+                    _EventId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("EventId");
+                }
+            }
+        }
+        private string _EventId;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.DateTime EventTimeUtc
+        {
+            get
+            {
+                return _EventTimeUtc;
+            }
+            set
+            {
+                this.ReportPropertyChanging("EventTimeUtc");
+                _EventTimeUtc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("EventTimeUtc");
+            }
+        }
+        private global::System.DateTime _EventTimeUtc;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.DateTime EventTime
+        {
+            get
+            {
+                return _EventTime;
+            }
+            set
+            {
+                this.ReportPropertyChanging("EventTime");
+                _EventTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("EventTime");
+            }
+        }
+        private global::System.DateTime _EventTime;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string EventType
+        {
+            get
+            {
+                return _EventType;
+            }
+            set
+            {
+                this.ReportPropertyChanging("EventType");
+                // A null EventType throws here, so a logged event must always carry a type.
+                _EventType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("EventType");
+            }
+        }
+        private string _EventType;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal EventSequence
+        {
+            get
+            {
+                return _EventSequence;
+            }
+            set
+            {
+                this.ReportPropertyChanging("EventSequence");
+                // Decimal passes through unchanged. Precision and scale are checked only by the
+                // store on save.
+                _EventSequence = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("EventSequence");
+            }
+        }
+        private decimal _EventSequence;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal EventOccurrence
+        {
+            get
+            {
+                return _EventOccurrence;
+            }
+            set
+            {
+                this.ReportPropertyChanging("EventOccurrence");
+                _EventOccurrence = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("EventOccurrence");
+            }
+        }
+        private decimal _EventOccurrence;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int EventCode
+        {
+            get
+            {
+                return _EventCode;
+            }
+            set
+            {
+                this.ReportPropertyChanging("EventCode");
+                _EventCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("EventCode");
+            }
+        }
+        private int _EventCode;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int EventDetailCode
+        {
+            get
+            {
+                return _EventDetailCode;
+            }
+            set
+            {
+                this.ReportPropertyChanging("EventDetailCode");
+                _EventDetailCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("EventDetailCode");
+            }
+        }
+        private int _EventDetailCode;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Message
+        {
+            get
+            {
+                return _Message;
+            }
+            set
+            {
+                this.ReportPropertyChanging("Message");
+                // The text columns that follow this one accept null. An event may omit message,
+                // paths, URL, exception type and details.
+                _Message = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("Message");
+            }
+        }
+        private string _Message;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ApplicationPath
+        {
+            get
+            {
+                return _ApplicationPath;
+            }
+            set
+            {
+                this.ReportPropertyChanging("ApplicationPath");
+                _ApplicationPath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("ApplicationPath");
+            }
+        }
+        private string _ApplicationPath;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ApplicationVirtualPath
+        {
+            get
+            {
+                return _ApplicationVirtualPath;
+            }
+            set
+            {
+                this.ReportPropertyChanging("ApplicationVirtualPath");
+                _ApplicationVirtualPath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("ApplicationVirtualPath");
+            }
+        }
+        private string _ApplicationVirtualPath;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string MachineName
+        {
+            get
+            {
+                return _MachineName;
+            }
+            set
+            {
+                this.ReportPropertyChanging("MachineName");
+                // MachineName is the only required text besides EventId and EventType, and a null
+                // value throws here.
+                _MachineName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.ReportPropertyChanged("MachineName");
+            }
+        }
+        private string _MachineName;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string RequestUrl
+        {
+            get
+            {
+                return _RequestUrl;
+            }
+            set
+            {
+                this.ReportPropertyChanging("RequestUrl");
+                _RequestUrl = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("RequestUrl");
+            }
+        }
+        private string _RequestUrl;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ExceptionType
+        {
+            get
+            {
+                return _ExceptionType;
+            }
+            set
+            {
+                this.ReportPropertyChanging("ExceptionType");
+                _ExceptionType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("ExceptionType");
+            }
+        }
+        private string _ExceptionType;
+        
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Details
+        {
+            get
+            {
+                return _Details;
+            }
+            set
+            {
+                this.ReportPropertyChanging("Details");
+                _Details = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("Details");
+            }
+        }
+        private string _Details;
+        #endregion
+
+        /// <summary>
+        /// Dummy type to hold the attributes for this metadata class.
+        /// </summary>
+        internal sealed class aspnet_WebEvent_EventsMetadata
+        {
+            
+            /// <summary>
+            /// Never constructed. It only carries attribute metadata for aspnet_WebEvent_Events.
+            /// </summary>
+            private aspnet_WebEvent_EventsMetadata()
+            {
+            }
+
+            /// <summary>
+            /// Names and types must stay in line with the entity's properties for any attribute
+            /// placed here to take effect.
+            /// </summary>
+            public string ApplicationPath { get; set; }
+
+            public string ApplicationVirtualPath { get; set; }
+
+            public string Details { get; set; }
+
+            public int EventCode { get; set; }
+
+            public int EventDetailCode { get; set; }
+
+            public string EventId { get; set; }
+
+            public decimal EventOccurrence { get; set; }
+
+            public decimal EventSequence { get; set; }
+
+            public global::System.DateTime EventTime { get; set; }
+
+            public global::System.DateTime EventTimeUtc { get; set; }
+
+            public string EventType { get; set; }
+
+            public string ExceptionType { get; set; }
+
+            public string MachineName { get; set; }
+
+            public string Message { get; set; }
+
+            public string RequestUrl { get; set; }
+
+        }
+        
+    }
+}

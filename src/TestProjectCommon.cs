@@ -1,0 +1,120 @@
+#pragma warning disable 1591
+
+namespace TestProject.Web
+{
+    using System;
+    using System.Data.Objects;
+    using System.Data.Objects.DataClasses;
+    using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices.Server;
+    using System.ComponentModel.DataAnnotations;
+    using System.Runtime.Serialization;
+
+
+    /// <summary>
+    /// There are no comments for aspnet_Profile in the schema.
+    /// </summary>
+    [MetadataTypeAttribute(typeof(aspnet_Profile.aspnet_ProfileMetadata))]
+    [DataContract(IsReference=true)]
+    [Serializable()]
+    public partial class aspnet_Profile : EntityObject
+    {
+        /// <summary>
+        /// Buddy class named by MetadataTypeAttribute; its properties only carry attributes for the
+        /// entity's members of the same name, so each name and type must match a real property on
+        /// aspnet_Profile or the metadata is silently ignored.
+        /// </summary>
+        internal sealed class aspnet_ProfileMetadata
+        {
+            
+            /// <summary>
+            /// Private constructor keeps the class from being created; it is read only through
+            /// reflection for its property attributes.
+            /// </summary>
+            private aspnet_ProfileMetadata()
+            {
+            }
+
+
+            public aspnet_Users aspnet_Users { get; set; }
+
+            public DateTime LastUpdatedDate { get; set; }
+
+            public string PropertyNames { get; set; }
+
+            public byte[] PropertyValuesBinary { get; set; }
+
+            public string PropertyValuesString { get; set; }
+
+            public Guid UserId { get; set; }
+        }
+    }
+    /// <summary>
+    /// There are no comments for aspnet_Roles in the schema.
+    /// </summary>
+    [MetadataTypeAttribute(typeof(aspnet_Roles.aspnet_RolesMetadata))]
+    [DataContract(IsReference=true)]
+    [Serializable()]
+    public partial class aspnet_Roles : EntityObject
+    {
+        /// <summary>
+        /// Metadata holder for aspnet_Roles; property names must match the entity's members exactly
+        /// for any attributes added here to apply.
+        /// </summary>
+        internal sealed class aspnet_RolesMetadata
+        {
+            
+            private aspnet_RolesMetadata()
+            {
+            }
+
+
+            public Guid ApplicationId { get; set; }
+
+            public aspnet_Applications aspnet_Applications { get; set; }
+
+            public EntityCollection<aspnet_Users> aspnet_Users { get; set; }
+
+            public string Description { get; set; }
+
+            public string LoweredRoleName { get; set; }
+
+            public Guid RoleId { get; set; }
+
+            public string RoleName { get; set; }
+        }
+    }
+
+    /// <summary>
+    /// There are no comments for aspnet_SchemaVersions in the schema.
+    /// </summary>
+    [MetadataTypeAttribute(typeof(aspnet_SchemaVersions.aspnet_SchemaVersionsMetadata))]
+    [DataContract(IsReference=true)]
+    [Serializable()]
+    public partial class aspnet_SchemaVersions : EntityObject
+    {
+        /// <summary>
+        /// Metadata holder for aspnet_SchemaVersions; Feature and CompatibleSchemaVersion together
+        /// form the entity key on the entity side.
+        /// </summary>
+        internal sealed class aspnet_SchemaVersionsMetadata
+        {
+            
+            private aspnet_SchemaVersionsMetadata()
+            {
+            }
+
+
+            public string CompatibleSchemaVersion { get; set; }
+
+            public string Feature { get; set; }
+
+            /// <summary>
+            /// Plain bool, matching the non-nullable IsCurrentVersion column.
+            /// </summary>
+            public bool IsCurrentVersion { get; set; }
+        }
+    }
+}
+
+#pragma warning restore 1591
