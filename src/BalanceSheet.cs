@@ -2,14 +2,14 @@ namespace TestProject.Web
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     [System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(BalanceSheet.BalanceSheetMetadata))]
-    [EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="BalanceSheet")]
+    [EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="BalanceSheet")]
     public partial class BalanceSheet : EntityObject
     {
         /// <summary>
@@ -768,18 +768,18 @@ namespace TestProject.Web
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__BalanceSh__Round__1DB06A4F", "Round")]
+        [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__BalanceSh__Round__1DB06A4F", "Round")]
         public Round Round1
         {
             get
             {
                 // Reads the reference's Value without loading it; if the related Round has not
                 // been loaded or attached, this returns null even when the Round scalar is set.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__BalanceSh__Round__1DB06A4F", "Round").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__BalanceSh__Round__1DB06A4F", "Round").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__BalanceSh__Round__1DB06A4F", "Round").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__BalanceSh__Round__1DB06A4F", "Round").Value = value;
             }
         }
         /// <summary>
@@ -792,7 +792,7 @@ namespace TestProject.Web
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__BalanceSh__Round__1DB06A4F", "Round");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__BalanceSh__Round__1DB06A4F", "Round");
             }
             set
             {
@@ -801,7 +801,7 @@ namespace TestProject.Web
                 // happens during deserialization.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TalmeLin_devModel.FK__BalanceSh__Round__1DB06A4F", "Round", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TorvonoTraining_devModel.FK__BalanceSh__Round__1DB06A4F", "Round", value);
                 }
             }
         }
@@ -812,16 +812,16 @@ namespace TestProject.Web
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_BalanceSheet_Users", "Users")]
+        [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_BalanceSheet_Users", "Users")]
         public User User
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK_BalanceSheet_Users", "Users").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK_BalanceSheet_Users", "Users").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK_BalanceSheet_Users", "Users").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK_BalanceSheet_Users", "Users").Value = value;
             }
         }
         [BrowsableAttribute(false)]
@@ -830,7 +830,7 @@ namespace TestProject.Web
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK_BalanceSheet_Users", "Users");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK_BalanceSheet_Users", "Users");
             }
             set
             {
@@ -838,7 +838,7 @@ namespace TestProject.Web
                 // initializes the relationship.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TalmeLin_devModel.FK_BalanceSheet_Users", "Users", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TorvonoTraining_devModel.FK_BalanceSheet_Users", "Users", value);
                 }
             }
         }

@@ -1,13 +1,13 @@
 namespace TestProject.Web
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
 
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     [System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Competitor.CompetitorMetadata))]
-    [EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Competitor")]
+    [EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="Competitor")]
     public partial class Competitor : EntityObject
     {
         /// <summary>

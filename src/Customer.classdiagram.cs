@@ -3,11 +3,11 @@ using System;
 namespace TestProject.Web
 {
     // Customer
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="Customer")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="Customer")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Customer.CustomerMetadata))]
-    public partial class Customer : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Customer : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -53,7 +53,7 @@ namespace TestProject.Web
         /// This is the entity key. Two Customer instances with the same CustomerID cannot both be
         /// tracked by one context.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CustomerID
         {
@@ -78,7 +78,7 @@ namespace TestProject.Web
                     // modified on Changed, so writing the field outside this pair leaves the
                     // change unsaved.
                     ReportPropertyChanging("CustomerID");
-                    _CustomerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CustomerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CustomerID");
                     OnCustomerIDChanged();
                 }
@@ -96,7 +96,7 @@ namespace TestProject.Web
         partial void OnCustomerIDChanging(global::System.Int32 value);
         partial void OnCustomerIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CustomerName
         {
@@ -112,7 +112,7 @@ namespace TestProject.Web
                 ReportPropertyChanging("CustomerName");
                 // Passing false makes SetValidValue throw a ConstraintException on null, matching
                 // IsNullable=false. An empty string is still accepted.
-                _CustomerName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _CustomerName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("CustomerName");
                 OnCustomerNameChanged();
             }
@@ -121,7 +121,7 @@ namespace TestProject.Web
         partial void OnCustomerNameChanging(global::System.String value);
         partial void OnCustomerNameChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CustomerType
         {
@@ -135,7 +135,7 @@ namespace TestProject.Web
                 ReportPropertyChanging("CustomerType");
                 // SetValidValue on an int returns the value unchanged. The call keeps the pattern
                 // uniform with the nullable and string setters.
-                _CustomerType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CustomerType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CustomerType");
                 OnCustomerTypeChanged();
             }
@@ -144,7 +144,7 @@ namespace TestProject.Web
         partial void OnCustomerTypeChanging(global::System.Int32 value);
         partial void OnCustomerTypeChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CustomerDescription
         {
@@ -158,7 +158,7 @@ namespace TestProject.Web
                 ReportPropertyChanging("CustomerDescription");
                 // The description follows the same rule as the name: it must not be null, though
                 // it may be empty.
-                _CustomerDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _CustomerDescription = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("CustomerDescription");
                 OnCustomerDescriptionChanged();
             }
@@ -167,7 +167,7 @@ namespace TestProject.Web
         partial void OnCustomerDescriptionChanging(global::System.String value);
         partial void OnCustomerDescriptionChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Negotiator
         {
@@ -181,7 +181,7 @@ namespace TestProject.Web
                 ReportPropertyChanging("Negotiator");
                 // The numeric ratings accept any int. No range is enforced in this class, so
                 // limits must come from metadata attributes or the hooks.
-                _Negotiator = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Negotiator = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Negotiator");
                 OnNegotiatorChanged();
             }
@@ -194,7 +194,7 @@ namespace TestProject.Web
         /// IsNullable=true here pairs with the Nullable&lt;int&gt; type. SetValidValue passes null
         /// through without throwing.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> LocationZone
         {
@@ -206,7 +206,7 @@ namespace TestProject.Web
             {
                 OnLocationZoneChanging(value);
                 ReportPropertyChanging("LocationZone");
-                _LocationZone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LocationZone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LocationZone");
                 OnLocationZoneChanged();
             }
@@ -215,7 +215,7 @@ namespace TestProject.Web
         partial void OnLocationZoneChanging(Nullable<global::System.Int32> value);
         partial void OnLocationZoneChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PricePreference
         {
@@ -227,7 +227,7 @@ namespace TestProject.Web
             {
                 OnPricePreferenceChanging(value);
                 ReportPropertyChanging("PricePreference");
-                _PricePreference = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PricePreference = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PricePreference");
                 OnPricePreferenceChanged();
             }
@@ -236,7 +236,7 @@ namespace TestProject.Web
         partial void OnPricePreferenceChanging(global::System.Int32 value);
         partial void OnPricePreferenceChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 QualityPreference
         {
@@ -248,7 +248,7 @@ namespace TestProject.Web
             {
                 OnQualityPreferenceChanging(value);
                 ReportPropertyChanging("QualityPreference");
-                _QualityPreference = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _QualityPreference = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("QualityPreference");
                 OnQualityPreferenceChanged();
             }
@@ -257,7 +257,7 @@ namespace TestProject.Web
         partial void OnQualityPreferenceChanging(global::System.Int32 value);
         partial void OnQualityPreferenceChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DeliveryPreference
         {
@@ -269,7 +269,7 @@ namespace TestProject.Web
             {
                 OnDeliveryPreferenceChanging(value);
                 ReportPropertyChanging("DeliveryPreference");
-                _DeliveryPreference = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DeliveryPreference = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DeliveryPreference");
                 OnDeliveryPreferenceChanged();
             }
@@ -278,7 +278,7 @@ namespace TestProject.Web
         partial void OnDeliveryPreferenceChanging(global::System.Int32 value);
         partial void OnDeliveryPreferenceChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PremiumFreightExpectation
         {
@@ -290,7 +290,7 @@ namespace TestProject.Web
             {
                 OnPremiumFreightExpectationChanging(value);
                 ReportPropertyChanging("PremiumFreightExpectation");
-                _PremiumFreightExpectation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PremiumFreightExpectation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PremiumFreightExpectation");
                 OnPremiumFreightExpectationChanged();
             }
@@ -299,7 +299,7 @@ namespace TestProject.Web
         partial void OnPremiumFreightExpectationChanging(global::System.Int32 value);
         partial void OnPremiumFreightExpectationChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ServiceLevelExpectation
         {
@@ -311,7 +311,7 @@ namespace TestProject.Web
             {
                 OnServiceLevelExpectationChanging(value);
                 ReportPropertyChanging("ServiceLevelExpectation");
-                _ServiceLevelExpectation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ServiceLevelExpectation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ServiceLevelExpectation");
                 OnServiceLevelExpectationChanged();
             }
@@ -320,7 +320,7 @@ namespace TestProject.Web
         partial void OnServiceLevelExpectationChanging(global::System.Int32 value);
         partial void OnServiceLevelExpectationChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DecisionStyle
         {
@@ -333,7 +333,7 @@ namespace TestProject.Web
                 OnDecisionStyleChanging(value);
                 ReportPropertyChanging("DecisionStyle");
                 // The decision style must not be null when set, including through CreateCustomer.
-                _DecisionStyle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DecisionStyle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DecisionStyle");
                 OnDecisionStyleChanged();
             }
@@ -352,11 +352,11 @@ namespace TestProject.Web
         /// DataContract serializer write back-references, such as from an order to its customer,
         /// without looping.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_AccountsReceivable_Customer", "AccountsReceivable")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_AccountsReceivable_Customer", "AccountsReceivable")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.AccountsReceivable> AccountsReceivables
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.AccountsReceivable> AccountsReceivables
         {
             get
             {
@@ -364,7 +364,7 @@ namespace TestProject.Web
                 // mismatch fails at runtime, not at compile time. The collection is created lazily
                 // by the relationship manager, so this getter never returns null, even before
                 // anything is loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.AccountsReceivable>("TorvonoTraining_devModel.FK_AccountsReceivable_Customer", "AccountsReceivable");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.AccountsReceivable>("TorvonoTraining_devModel.FK_AccountsReceivable_Customer", "AccountsReceivable");
             }
             set
             {
@@ -374,7 +374,7 @@ namespace TestProject.Web
                 // rejects a collection already attached to another owner.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.AccountsReceivable>("TorvonoTraining_devModel.FK_AccountsReceivable_Customer", "AccountsReceivable", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.AccountsReceivable>("TorvonoTraining_devModel.FK_AccountsReceivable_Customer", "AccountsReceivable", value);
                 }
             }
         }
@@ -383,21 +383,21 @@ namespace TestProject.Web
         /// The same rules apply as for AccountsReceivables: the names must match the model, a null
         /// assignment is ignored, and the getter is never null.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_CustomerDemand_Customer", "CustomerDemand")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_CustomerDemand_Customer", "CustomerDemand")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerDemand> CustomerDemands
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerDemand> CustomerDemands
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerDemand>("TorvonoTraining_devModel.FK_CustomerDemand_Customer", "CustomerDemand");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerDemand>("TorvonoTraining_devModel.FK_CustomerDemand_Customer", "CustomerDemand");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerDemand>("TorvonoTraining_devModel.FK_CustomerDemand_Customer", "CustomerDemand", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerDemand>("TorvonoTraining_devModel.FK_CustomerDemand_Customer", "CustomerDemand", value);
                 }
             }
         }
@@ -406,78 +406,78 @@ namespace TestProject.Web
         /// The association name is used exactly as the model declares it; renaming it here without
         /// changing the model breaks loading and saving of this collection.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_CustomerOrders_CustomerOrders", "CustomerOrders")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_CustomerOrders_CustomerOrders", "CustomerOrders")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerOrder> CustomerOrders
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerOrder> CustomerOrders
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerOrder>("TorvonoTraining_devModel.FK_CustomerOrders_CustomerOrders", "CustomerOrders");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerOrder>("TorvonoTraining_devModel.FK_CustomerOrders_CustomerOrders", "CustomerOrders");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerOrder>("TorvonoTraining_devModel.FK_CustomerOrders_CustomerOrders", "CustomerOrders", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerOrder>("TorvonoTraining_devModel.FK_CustomerOrders_CustomerOrders", "CustomerOrders", value);
                 }
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_CustomerScorecard_Customer", "CustomerScorecard")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_CustomerScorecard_Customer", "CustomerScorecard")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerScorecard> CustomerScorecards
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerScorecard> CustomerScorecards
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerScorecard>("TorvonoTraining_devModel.FK_CustomerScorecard_Customer", "CustomerScorecard");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerScorecard>("TorvonoTraining_devModel.FK_CustomerScorecard_Customer", "CustomerScorecard");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerScorecard>("TorvonoTraining_devModel.FK_CustomerScorecard_Customer", "CustomerScorecard", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerScorecard>("TorvonoTraining_devModel.FK_CustomerScorecard_Customer", "CustomerScorecard", value);
                 }
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_CustomerShipping_Customer", "CustomerShipping")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_CustomerShipping_Customer", "CustomerShipping")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerShipping> CustomerShippings
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerShipping> CustomerShippings
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerShipping>("TorvonoTraining_devModel.FK_CustomerShipping_Customer", "CustomerShipping");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.CustomerShipping>("TorvonoTraining_devModel.FK_CustomerShipping_Customer", "CustomerShipping");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerShipping>("TorvonoTraining_devModel.FK_CustomerShipping_Customer", "CustomerShipping", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.CustomerShipping>("TorvonoTraining_devModel.FK_CustomerShipping_Customer", "CustomerShipping", value);
                 }
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_Schedule_Customer", "Schedule")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_Schedule_Customer", "Schedule")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.Schedule> Schedules
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.Schedule> Schedules
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.Schedule>("TorvonoTraining_devModel.FK_Schedule_Customer", "Schedule");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::TestProject.Web.Schedule>("TorvonoTraining_devModel.FK_Schedule_Customer", "Schedule");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.Schedule>("TorvonoTraining_devModel.FK_Schedule_Customer", "Schedule", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::TestProject.Web.Schedule>("TorvonoTraining_devModel.FK_Schedule_Customer", "Schedule", value);
                 }
             }
         }
@@ -505,14 +505,14 @@ namespace TestProject.Web
             /// A property here whose name matches no Customer property has no effect, so renaming a
             /// Customer property means renaming its entry here too.
             /// </summary>
-            public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.AccountsReceivable> AccountsReceivables { get; set; }
-            public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerDemand> CustomerDemands { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.AccountsReceivable> AccountsReceivables { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerDemand> CustomerDemands { get; set; }
             public global::System.String CustomerDescription { get; set; }
             public global::System.Int32 CustomerID { get; set; }
             public global::System.String CustomerName { get; set; }
-            public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerOrder> CustomerOrders { get; set; }
-            public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerScorecard> CustomerScorecards { get; set; }
-            public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerShipping> CustomerShippings { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerOrder> CustomerOrders { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerScorecard> CustomerScorecards { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.CustomerShipping> CustomerShippings { get; set; }
             public global::System.Int32 CustomerType { get; set; }
             public global::System.String DecisionStyle { get; set; }
             public global::System.Int32 DeliveryPreference { get; set; }
@@ -525,7 +525,7 @@ namespace TestProject.Web
             public global::System.Int32 PremiumFreightExpectation { get; set; }
             public global::System.Int32 PricePreference { get; set; }
             public global::System.Int32 QualityPreference { get; set; }
-            public global::System.Data.Objects.DataClasses.EntityCollection<global::TestProject.Web.Schedule> Schedules { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::TestProject.Web.Schedule> Schedules { get; set; }
             public global::System.Int32 ServiceLevelExpectation { get; set; }
         
         }

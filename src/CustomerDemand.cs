@@ -3,7 +3,7 @@ namespace TestProject.Web
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
@@ -37,7 +37,7 @@ namespace TestProject.Web
                 if (this._CustomerOrderID != value)
                 {
                     this.ReportPropertyChanging("CustomerOrderID");
-                    this._CustomerOrderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._CustomerOrderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("CustomerOrderID");
                 }
             }
@@ -55,7 +55,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("UserId");
-                this._UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserId");
             }
         }
@@ -72,7 +72,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Round");
-                this._Round = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Round = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Round");
             }
         }
@@ -89,7 +89,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("CustomerID");
-                this._CustomerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CustomerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CustomerID");
             }
         }
@@ -106,7 +106,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("CustomerType");
-                this._CustomerType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CustomerType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CustomerType");
             }
         }
@@ -123,7 +123,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("PartID");
-                this._PartID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PartID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PartID");
             }
         }
@@ -140,7 +140,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("PartName");
-                this._PartName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._PartName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PartName");
             }
         }
@@ -157,7 +157,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("DemandIndex");
-                this._DemandIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DemandIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DemandIndex");
             }
         }
@@ -174,7 +174,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Demand");
-                this._Demand = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Demand = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Demand");
             }
         }

@@ -2,7 +2,7 @@ namespace TestProject.Web
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using System.ServiceModel.DomainServices.Hosting;
@@ -13,7 +13,7 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="CustomerShipping")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="CustomerShipping")]
     [Serializable()]
     [DataContract(IsReference=true)]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(CustomerShipping.CustomerShippingMetadata))]

@@ -1,6 +1,7 @@
 namespace TestProject.Web
 {
     using System.Data;
+    using System.Data.Entity;
     using System.Linq;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;

@@ -1,16 +1,16 @@
 namespace TestProject.Web {
     using System;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     
     
     [Serializable()]
     [DataContract(IsReference=true)]
     [MetadataType(typeof(GameProduct.GameProductMetadata))]
-    [EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="GameProduct")]
+    [EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="GameProduct")]
     public class GameProduct : EntityObject {
         private int _GameProductID;
         private int _GameID;

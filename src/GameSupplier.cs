@@ -1,16 +1,16 @@
 namespace TestProject.Web {
     using System;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     
     
     [Serializable()]
     [DataContract(IsReference=true)]
     [MetadataType(typeof(GameSupplier.GameSupplierMetadata))]
-    [EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="GameSupplier")]
+    [EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="GameSupplier")]
     public class GameSupplier : EntityObject {
         private int _GameSupplierID;
         private int _GameID;

@@ -1,9 +1,9 @@
 namespace TestProject.Web {
     using System;
     using System.ComponentModel;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using System.ComponentModel.DataAnnotations;
@@ -12,7 +12,7 @@ namespace TestProject.Web {
     [Serializable()]
     [DataContract(IsReference=true)]
     [MetadataType(typeof(HiringStrategy.HiringStrategyMetadata))]
-    [EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="HiringStrategy")]
+    [EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="HiringStrategy")]
     public class HiringStrategy : EntityObject {
         private int _HiringStratID;
         private System.Guid _UserId;
@@ -97,17 +97,17 @@ namespace TestProject.Web {
         /// on its own, and this property does not change it.
         /// </summary>
         [DataMember()]
-        [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__HiringStr__Round__236943A5", "Round")]
+        [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__HiringStr__Round__236943A5", "Round")]
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         public Round Round1 {
             // The relationship name must carry the model namespace prefix and the end name "Round"
             // exactly, or the lookup fails at run time.
             get {
-                return ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__HiringStr__Round__236943A5", "Round").Value;
+                return ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__HiringStr__Round__236943A5", "Round").Value;
             }
             set {
-                ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__HiringStr__Round__236943A5", "Round").Value = value;
+                ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__HiringStr__Round__236943A5", "Round").Value = value;
             }
         }
         
@@ -119,13 +119,13 @@ namespace TestProject.Web {
         [BrowsableAttribute(false)]
         public EntityReference<Round> Round1Reference {
             get {
-                return ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__HiringStr__Round__236943A5", "Round");
+                return ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__HiringStr__Round__236943A5", "Round");
             }
             set {
                 // InitializeRelatedReference is called only for a non-null value; the reference it
                 // receives replaces the one tracked for this end.
                 if ((value != null)) {
-                    ((IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Round>("TalmeLin_devModel.FK__HiringStr__Round__236943A5", "Round", value);
+                    ((IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Round>("TorvonoTraining_devModel.FK__HiringStr__Round__236943A5", "Round", value);
                 }
             }
         }
@@ -135,15 +135,15 @@ namespace TestProject.Web {
         /// no User is loaded, and setting it changes the relationship, not UserId.
         /// </summary>
         [DataMember()]
-        [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_HiringStrategy_Users", "Users")]
+        [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_HiringStrategy_Users", "Users")]
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         public User User {
             get {
-                return ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK_HiringStrategy_Users", "Users").Value;
+                return ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK_HiringStrategy_Users", "Users").Value;
             }
             set {
-                ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK_HiringStrategy_Users", "Users").Value = value;
+                ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK_HiringStrategy_Users", "Users").Value = value;
             }
         }
         
@@ -151,13 +151,13 @@ namespace TestProject.Web {
         [BrowsableAttribute(false)]
         public EntityReference<User> UserReference {
             get {
-                return ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK_HiringStrategy_Users", "Users");
+                return ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK_HiringStrategy_Users", "Users");
             }
             set {
                 // A null assignment is skipped, so the existing reference cannot be cleared
                 // through this setter.
                 if ((value != null)) {
-                    ((IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<User>("TalmeLin_devModel.FK_HiringStrategy_Users", "Users", value);
+                    ((IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<User>("TorvonoTraining_devModel.FK_HiringStrategy_Users", "Users", value);
                 }
             }
         }

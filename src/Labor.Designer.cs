@@ -3,8 +3,8 @@ namespace TestProject.Web
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Labor.LaborMetadata))]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="Labor")]
-    public class Labor : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="Labor")]
+    public class Labor : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _LaborID;
         private string _LaborName;
@@ -42,7 +42,7 @@ namespace TestProject.Web
             return labor;
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int LaborID
         {
@@ -55,14 +55,14 @@ namespace TestProject.Web
                 if (_LaborID != value)
                 {
                     ReportPropertyChanging("LaborID");
-                    _LaborID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _LaborID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("LaborID");
                 }
             }
 
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LaborName
         {
@@ -73,12 +73,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("LaborName");
-                _LaborName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _LaborName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("LaborName");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int LaborType
         {
@@ -89,12 +89,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("LaborType");
-                _LaborType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LaborType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LaborType");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int LaborCategory
         {
@@ -105,12 +105,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("LaborCategory");
-                _LaborCategory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LaborCategory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LaborCategory");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> TotalLaborPool
         {
@@ -121,12 +121,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("TotalLaborPool");
-                _TotalLaborPool = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TotalLaborPool = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TotalLaborPool");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> RequiredLabor
         {
@@ -137,12 +137,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("RequiredLabor");
-                _RequiredLabor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RequiredLabor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RequiredLabor");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> RequiredLaborHours
         {
@@ -153,12 +153,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("RequiredLaborHours");
-                _RequiredLaborHours = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RequiredLaborHours = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RequiredLaborHours");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> TotalLabor
         {
@@ -169,12 +169,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("TotalLabor");
-                _TotalLabor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TotalLabor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TotalLabor");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> AppliedHours
         {
@@ -185,12 +185,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("AppliedHours");
-                _AppliedHours = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AppliedHours = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AppliedHours");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> OvertimeHours
         {
@@ -201,12 +201,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("OvertimeHours");
-                _OvertimeHours = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OvertimeHours = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OvertimeHours");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> BasePay
         {
@@ -217,12 +217,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("BasePay");
-                _BasePay = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BasePay = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BasePay");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> OvertimeCost
         {
@@ -233,12 +233,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("OvertimeCost");
-                _OvertimeCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OvertimeCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OvertimeCost");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> TotalCost
         {
@@ -249,12 +249,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("TotalCost");
-                _TotalCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TotalCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TotalCost");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> LaborCost
         {
@@ -265,12 +265,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("LaborCost");
-                _LaborCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LaborCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LaborCost");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Number
         {
@@ -281,12 +281,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("Number");
-                _Number = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Number = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Number");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Incentives
         {
@@ -297,12 +297,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("Incentives");
-                _Incentives = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Incentives = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Incentives");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Experience
         {
@@ -313,12 +313,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("Experience");
-                _Experience = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Experience = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Experience");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Skill
         {
@@ -329,12 +329,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("Skill");
-                _Skill = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Skill = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Skill");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Education
         {
@@ -345,12 +345,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("Education");
-                _Education = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Education = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Education");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int UnionOpinion
         {
@@ -361,12 +361,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("UnionOpinion");
-                _UnionOpinion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UnionOpinion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UnionOpinion");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Attitude
         {
@@ -377,12 +377,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("Attitude");
-                _Attitude = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Attitude = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Attitude");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Effort
         {
@@ -393,12 +393,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("Effort");
-                _Effort = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Effort = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Effort");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> TrainingLevel
         {
@@ -409,12 +409,12 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("TrainingLevel");
-                _TrainingLevel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TrainingLevel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TrainingLevel");
             }
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Energy
         {
@@ -425,7 +425,7 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("Energy");
-                _Energy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Energy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Energy");
             }
         }

@@ -5,7 +5,7 @@ namespace TestProject.Web
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
 
     // The MetadataTypeAttribute identifies PlayerSafetyMetadata as the class
@@ -13,8 +13,8 @@ namespace TestProject.Web
     [MetadataTypeAttribute(typeof(PlayerSafety.PlayerSafetyMetadata))]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="PlayerSafety")]
-    public class PlayerSafety : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="PlayerSafety")]
+    public class PlayerSafety : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -499,20 +499,20 @@ namespace TestProject.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__PlayerSaf__Round__282DF8C2", "Round")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__PlayerSaf__Round__282DF8C2", "Round")]
         public Round Round1
         {
             get
             {
                 // The association name and role strings must match the entity model exactly. If
                 // either is renamed in the model and not here, this lookup fails at run time.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__PlayerSaf__Round__282DF8C2", "Round").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__PlayerSaf__Round__282DF8C2", "Round").Value;
             }
             // Assigning a round here changes the tracked relationship for this record. It should
             // agree with the Round number above when both are set.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__PlayerSaf__Round__282DF8C2", "Round").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__PlayerSaf__Round__282DF8C2", "Round").Value = value;
             }
         }
         /// <summary>
@@ -521,11 +521,11 @@ namespace TestProject.Web
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Round> Round1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Round> Round1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__PlayerSaf__Round__282DF8C2", "Round");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__PlayerSaf__Round__282DF8C2", "Round");
             }
             set
             {
@@ -533,7 +533,7 @@ namespace TestProject.Web
                 // To clear the relationship, set Round1 to null instead.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TorvonoTraining_devModel.FK__PlayerSaf__Round__282DF8C2", "Round", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TorvonoTraining_devModel.FK__PlayerSaf__Round__282DF8C2", "Round", value);
                 }
             }
         }
@@ -541,18 +541,18 @@ namespace TestProject.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__PlayerSaf__UserI__37FA4C37", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__PlayerSaf__UserI__37FA4C37", "Users")]
         public User User
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__PlayerSaf__UserI__37FA4C37", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__PlayerSaf__UserI__37FA4C37", "Users").Value;
             }
             // Assigning a user here also changes the related end that the relationship manager
             // tracks for this record.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__PlayerSaf__UserI__37FA4C37", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__PlayerSaf__UserI__37FA4C37", "Users").Value = value;
             }
         }
         /// <summary>
@@ -561,18 +561,18 @@ namespace TestProject.Web
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__PlayerSaf__UserI__37FA4C37", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__PlayerSaf__UserI__37FA4C37", "Users");
             }
             set
             {
                 // A null assignment is ignored here too. Set User to null to detach the user.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TorvonoTraining_devModel.FK__PlayerSaf__UserI__37FA4C37", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TorvonoTraining_devModel.FK__PlayerSaf__UserI__37FA4C37", "Users", value);
                 }
             }
         }

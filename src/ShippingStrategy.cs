@@ -4,9 +4,9 @@ namespace TestProject.Web
 {
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="ShippingStrategy")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="ShippingStrategy")]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(ShippingStrategy.ShippingStrategyMetadata))]
-    public partial class ShippingStrategy : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ShippingStrategy : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new ShippingStrategy object.
@@ -26,7 +26,7 @@ namespace TestProject.Web
         }
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ShippingStrategyID
         {
@@ -45,7 +45,7 @@ namespace TestProject.Web
                     OnShippingStrategyIDChanging(value);
                     ReportPropertyChanging("ShippingStrategyID");
                     // For an int, SetValidValue passes the value through unchanged.
-                    _ShippingStrategyID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ShippingStrategyID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ShippingStrategyID");
                     OnShippingStrategyIDChanged();
                 }
@@ -55,7 +55,7 @@ namespace TestProject.Web
         partial void OnShippingStrategyIDChanging(int value);
         partial void OnShippingStrategyIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -69,7 +69,7 @@ namespace TestProject.Web
                 // still marks UserId as modified for change tracking.
                 OnUserIdChanging(value);
                 ReportPropertyChanging("UserId");
-                _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserId");
                 OnUserIdChanged();
             }
@@ -78,7 +78,7 @@ namespace TestProject.Web
         partial void OnUserIdChanging(global::System.Guid value);
         partial void OnUserIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Round
         {
@@ -92,7 +92,7 @@ namespace TestProject.Web
                 // the Round1 reference.
                 OnRoundChanging(value);
                 ReportPropertyChanging("Round");
-                _Round = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Round = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Round");
                 OnRoundChanged();
             }
@@ -105,7 +105,7 @@ namespace TestProject.Web
         /// IsNullable=true means a record can exist before any strategy is chosen; null marks that
         /// state.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> ShippingStrategy1
         {
@@ -117,7 +117,7 @@ namespace TestProject.Web
             {
                 OnShippingStrategy1Changing(value);
                 ReportPropertyChanging("ShippingStrategy1");
-                _ShippingStrategy1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ShippingStrategy1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ShippingStrategy1");
                 OnShippingStrategy1Changed();
             }
@@ -134,27 +134,27 @@ namespace TestProject.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("TalmeLin_devModel", "FK__ShippingS__Round__2BFE89A6", "Round")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("TorvonoTraining_devModel", "FK__ShippingS__Round__2BFE89A6", "Round")]
         public Round Round1
         {
             get
             {
                 // Reading Value returns null when the related Round has not been loaded or
                 // attached, so callers that need it should load Round1Reference first.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__ShippingS__Round__2BFE89A6", "Round").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__ShippingS__Round__2BFE89A6", "Round").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__ShippingS__Round__2BFE89A6", "Round").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__ShippingS__Round__2BFE89A6", "Round").Value = value;
             }
         }
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Round> Round1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Round> Round1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__ShippingS__Round__2BFE89A6", "Round");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__ShippingS__Round__2BFE89A6", "Round");
             }
             set
             {
@@ -162,7 +162,7 @@ namespace TestProject.Web
                 // setter cannot detach the relationship.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TalmeLin_devModel.FK__ShippingS__Round__2BFE89A6", "Round", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TorvonoTraining_devModel.FK__ShippingS__Round__2BFE89A6", "Round", value);
                 }
             }
         }
@@ -170,33 +170,33 @@ namespace TestProject.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("TalmeLin_devModel", "FK__ShippingS__UserI__3BCADD1B", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("TorvonoTraining_devModel", "FK__ShippingS__UserI__3BCADD1B", "Users")]
         public User User
         {
             get
             {
                 // The role name "Users" must match the relationship end in the model; a mismatch
                 // fails only at run time.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__ShippingS__UserI__3BCADD1B", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__ShippingS__UserI__3BCADD1B", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__ShippingS__UserI__3BCADD1B", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__ShippingS__UserI__3BCADD1B", "Users").Value = value;
             }
         }
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__ShippingS__UserI__3BCADD1B", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__ShippingS__UserI__3BCADD1B", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TalmeLin_devModel.FK__ShippingS__UserI__3BCADD1B", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TorvonoTraining_devModel.FK__ShippingS__UserI__3BCADD1B", "Users", value);
                 }
             }
         }

@@ -4,9 +4,9 @@ namespace TestProject.Web
 {
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="StatementCashFlow")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="StatementCashFlow")]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(StatementCashFlow.StatementCashFlowMetadata))]
-    public partial class StatementCashFlow : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class StatementCashFlow : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new StatementCashFlow object.
@@ -26,7 +26,7 @@ namespace TestProject.Web
         }
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int SCFID
         {
@@ -44,7 +44,7 @@ namespace TestProject.Web
                     // implementation can still read the previous key.
                     OnSCFIDChanging(value);
                     ReportPropertyChanging("SCFID");
-                    _SCFID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SCFID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SCFID");
                     OnSCFIDChanged();
                 }
@@ -54,7 +54,7 @@ namespace TestProject.Web
         partial void OnSCFIDChanging(int value);
         partial void OnSCFIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -68,7 +68,7 @@ namespace TestProject.Web
                 // reported as a change.
                 OnUserIdChanging(value);
                 ReportPropertyChanging("UserId");
-                _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserId");
                 OnUserIdChanged();
             }
@@ -77,7 +77,7 @@ namespace TestProject.Web
         partial void OnUserIdChanging(global::System.Guid value);
         partial void OnUserIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Round
         {
@@ -91,7 +91,7 @@ namespace TestProject.Web
                 // is not refreshed by this setter.
                 OnRoundChanging(value);
                 ReportPropertyChanging("Round");
-                _Round = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Round = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Round");
                 OnRoundChanged();
             }
@@ -104,7 +104,7 @@ namespace TestProject.Web
         /// The four cash amounts are each nullable and set independently; a null here means the
         /// value was never entered, which is not the same as zero.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> BegCashBal
         {
@@ -118,7 +118,7 @@ namespace TestProject.Web
                 ReportPropertyChanging("BegCashBal");
                 // SetValidValue accepts null for Nullable<decimal>, so clearing the opening
                 // balance is allowed.
-                _BegCashBal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BegCashBal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BegCashBal");
                 OnBegCashBalChanged();
             }
@@ -127,7 +127,7 @@ namespace TestProject.Web
         partial void OnBegCashBalChanging(Nullable<decimal> value);
         partial void OnBegCashBalChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> CashRec
         {
@@ -141,7 +141,7 @@ namespace TestProject.Web
                 // derives one from the others or checks them against each other.
                 OnCashRecChanging(value);
                 ReportPropertyChanging("CashRec");
-                _CashRec = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CashRec = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CashRec");
                 OnCashRecChanged();
             }
@@ -150,7 +150,7 @@ namespace TestProject.Web
         partial void OnCashRecChanging(Nullable<decimal> value);
         partial void OnCashRecChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> CashPay
         {
@@ -162,7 +162,7 @@ namespace TestProject.Web
             {
                 OnCashPayChanging(value);
                 ReportPropertyChanging("CashPay");
-                _CashPay = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CashPay = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CashPay");
                 OnCashPayChanged();
             }
@@ -171,7 +171,7 @@ namespace TestProject.Web
         partial void OnCashPayChanging(Nullable<decimal> value);
         partial void OnCashPayChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> EndCashBal
         {
@@ -186,7 +186,7 @@ namespace TestProject.Web
                 // does not enforce that.
                 OnEndCashBalChanging(value);
                 ReportPropertyChanging("EndCashBal");
-                _EndCashBal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EndCashBal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EndCashBal");
                 OnEndCashBalChanged();
             }
@@ -203,27 +203,27 @@ namespace TestProject.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("TalmeLin_devModel", "FK__Statement__Round__2DE6D218", "Round")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("TorvonoTraining_devModel", "FK__Statement__Round__2DE6D218", "Round")]
         public Round Round1
         {
             get
             {
                 // Value is null when the Round has not been loaded into the context, even if the
                 // Round scalar holds a valid number.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__Statement__Round__2DE6D218", "Round").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__Statement__Round__2DE6D218", "Round").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__Statement__Round__2DE6D218", "Round").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__Statement__Round__2DE6D218", "Round").Value = value;
             }
         }
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Round> Round1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Round> Round1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__Statement__Round__2DE6D218", "Round");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__Statement__Round__2DE6D218", "Round");
             }
             set
             {
@@ -231,7 +231,7 @@ namespace TestProject.Web
                 // property.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TalmeLin_devModel.FK__Statement__Round__2DE6D218", "Round", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TorvonoTraining_devModel.FK__Statement__Round__2DE6D218", "Round", value);
                 }
             }
         }
@@ -239,33 +239,33 @@ namespace TestProject.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("TalmeLin_devModel", "FK__Statement__UserI__3CBF0154", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("TorvonoTraining_devModel", "FK__Statement__UserI__3CBF0154", "Users")]
         public User User
         {
             get
             {
                 // This uses the StatementCashFlow relationship, not the ShippingStrategy one, so
                 // the two entities do not share a related-end name.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__Statement__UserI__3CBF0154", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__Statement__UserI__3CBF0154", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__Statement__UserI__3CBF0154", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__Statement__UserI__3CBF0154", "Users").Value = value;
             }
         }
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__Statement__UserI__3CBF0154", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__Statement__UserI__3CBF0154", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TalmeLin_devModel.FK__Statement__UserI__3CBF0154", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TorvonoTraining_devModel.FK__Statement__UserI__3CBF0154", "Users", value);
                 }
             }
         }

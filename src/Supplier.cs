@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using System.Data.EntityClient;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
@@ -13,7 +13,7 @@ namespace TestProject.Web
 // that carries additional metadata for the Supplier class.
 [MetadataTypeAttribute(typeof(Supplier.SupplierMetadata))]
 [Serializable()]
-[EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Supplier")]
+[EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="Supplier")]
 [DataContractAttribute(IsReference=true)]
 public class Supplier : EntityObject
 {
@@ -353,7 +353,7 @@ public class Supplier : EntityObject
     [XmlIgnoreAttribute()]
     [SoapIgnoreAttribute()]
     [DataMemberAttribute()]
-    [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_AccountsPayable_Supplier", "AccountsPayable")]
+    [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_AccountsPayable_Supplier", "AccountsPayable")]
     public EntityCollection<AccountsPayable> AccountsPayables
     {
         get
@@ -361,7 +361,7 @@ public class Supplier : EntityObject
             // The relationship name and role must match the model's association exactly, including
             // the namespace prefix. A mismatch is only detected at runtime, when this getter
             // throws.
-            return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AccountsPayable>("TalmeLin_devModel.FK_AccountsPayable_Supplier", "AccountsPayable");
+            return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<AccountsPayable>("TorvonoTraining_devModel.FK_AccountsPayable_Supplier", "AccountsPayable");
         }
         set
         {
@@ -369,7 +369,7 @@ public class Supplier : EntityObject
             // Remove items from the collection instead.
             if ((value != null))
             {
-                ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<AccountsPayable>("TalmeLin_devModel.FK_AccountsPayable_Supplier", "AccountsPayable", value);
+                ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<AccountsPayable>("TorvonoTraining_devModel.FK_AccountsPayable_Supplier", "AccountsPayable", value);
             }
         }
     }
@@ -380,14 +380,14 @@ public class Supplier : EntityObject
     [XmlIgnoreAttribute()]
     [SoapIgnoreAttribute()]
     [DataMemberAttribute()]
-    [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_SupplierDemand_Supplier", "SupplierDemand")]
+    [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_SupplierDemand_Supplier", "SupplierDemand")]
     public EntityCollection<SupplierDemand> SupplierDemands
     {
         get
         {
             // This returns the collection tied to this entity's relationship manager. Adding to it
             // changes the foreign key on the added SupplierDemand, not a column on this record.
-            return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierDemand>("TalmeLin_devModel.FK_SupplierDemand_Supplier", "SupplierDemand");
+            return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierDemand>("TorvonoTraining_devModel.FK_SupplierDemand_Supplier", "SupplierDemand");
         }
         set
         {
@@ -395,7 +395,7 @@ public class Supplier : EntityObject
             // an already owned or attached collection fails inside the relationship manager.
             if ((value != null))
             {
-                ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SupplierDemand>("TalmeLin_devModel.FK_SupplierDemand_Supplier", "SupplierDemand", value);
+                ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SupplierDemand>("TorvonoTraining_devModel.FK_SupplierDemand_Supplier", "SupplierDemand", value);
             }
         }
     }
@@ -406,14 +406,14 @@ public class Supplier : EntityObject
     [XmlIgnoreAttribute()]
     [SoapIgnoreAttribute()]
     [DataMemberAttribute()]
-    [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_SupplierOrders_Supplier", "SupplierOrders")]
+    [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_SupplierOrders_Supplier", "SupplierOrders")]
     public EntityCollection<SupplierOrder> SupplierOrders
     {
         get
         {
             // The association and role names here use the plural form, while the property type is
             // the singular SupplierOrder. They must stay as they appear in the model.
-            return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierOrder>("TalmeLin_devModel.FK_SupplierOrders_Supplier", "SupplierOrders");
+            return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierOrder>("TorvonoTraining_devModel.FK_SupplierOrders_Supplier", "SupplierOrders");
         }
         set
         {
@@ -421,7 +421,7 @@ public class Supplier : EntityObject
             // wired in.
             if ((value != null))
             {
-                ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SupplierOrder>("TalmeLin_devModel.FK_SupplierOrders_Supplier", "SupplierOrders", value);
+                ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SupplierOrder>("TorvonoTraining_devModel.FK_SupplierOrders_Supplier", "SupplierOrders", value);
             }
         }
     }
@@ -432,20 +432,20 @@ public class Supplier : EntityObject
     [XmlIgnoreAttribute()]
     [SoapIgnoreAttribute()]
     [DataMemberAttribute()]
-    [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_SupplierScorecard_Supplier", "SupplierScorecard")]
+    [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_SupplierScorecard_Supplier", "SupplierScorecard")]
     public EntityCollection<SupplierScorecard> SupplierScorecards
     {
         get
         {
             // Reads go through the relationship manager, so this collection holds only scorecards
             // that are loaded or attached.
-            return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierScorecard>("TalmeLin_devModel.FK_SupplierScorecard_Supplier", "SupplierScorecard");
+            return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierScorecard>("TorvonoTraining_devModel.FK_SupplierScorecard_Supplier", "SupplierScorecard");
         }
         set
         {
             if ((value != null))
             {
-                ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SupplierScorecard>("TalmeLin_devModel.FK_SupplierScorecard_Supplier", "SupplierScorecard", value);
+                ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SupplierScorecard>("TorvonoTraining_devModel.FK_SupplierScorecard_Supplier", "SupplierScorecard", value);
             }
         }
     }
@@ -456,20 +456,20 @@ public class Supplier : EntityObject
     [XmlIgnoreAttribute()]
     [SoapIgnoreAttribute()]
     [DataMemberAttribute()]
-    [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_SupplierShipping_Supplier", "SupplierShipping")]
+    [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_SupplierShipping_Supplier", "SupplierShipping")]
     public EntityCollection<SupplierShipping> SupplierShippings
     {
         get
         {
             // The string pair identifies the association end for shipping. It must change together
             // with the model if the association is renamed.
-            return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierShipping>("TalmeLin_devModel.FK_SupplierShipping_Supplier", "SupplierShipping");
+            return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierShipping>("TorvonoTraining_devModel.FK_SupplierShipping_Supplier", "SupplierShipping");
         }
         set
         {
             if ((value != null))
             {
-                ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SupplierShipping>("TalmeLin_devModel.FK_SupplierShipping_Supplier", "SupplierShipping", value);
+                ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SupplierShipping>("TorvonoTraining_devModel.FK_SupplierShipping_Supplier", "SupplierShipping", value);
             }
         }
     }
@@ -480,20 +480,20 @@ public class Supplier : EntityObject
     [XmlIgnoreAttribute()]
     [SoapIgnoreAttribute()]
     [DataMemberAttribute()]
-    [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK_SupplierStrategy_Supplier", "SupplierStrategy")]
+    [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_SupplierStrategy_Supplier", "SupplierStrategy")]
     public EntityCollection<SupplierStrategy> SupplierStrategies
     {
         get
         {
             // Related strategies are reached only through this association, and no key for them is
             // stored on the supplier itself.
-            return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierStrategy>("TalmeLin_devModel.FK_SupplierStrategy_Supplier", "SupplierStrategy");
+            return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SupplierStrategy>("TorvonoTraining_devModel.FK_SupplierStrategy_Supplier", "SupplierStrategy");
         }
         set
         {
             if ((value != null))
             {
-                ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SupplierStrategy>("TalmeLin_devModel.FK_SupplierStrategy_Supplier", "SupplierStrategy", value);
+                ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SupplierStrategy>("TorvonoTraining_devModel.FK_SupplierStrategy_Supplier", "SupplierStrategy", value);
             }
         }
     }

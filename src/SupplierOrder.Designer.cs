@@ -6,9 +6,9 @@ namespace TestProject.Web {
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="SupplierOrder")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="SupplierOrder")]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(SupplierOrder.SupplierOrderMetadata))]
-    public partial class SupplierOrder : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class SupplierOrder : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         internal sealed class SupplierOrderMetadata {
             private SupplierOrderMetadata() {}
 
@@ -150,7 +150,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int SupplierOrderID {
             get {
@@ -160,7 +160,7 @@ namespace TestProject.Web {
                 if (this._SupplierOrderID != value) {
                     this.OnSupplierOrderIDChanging(value);
                     this.ReportPropertyChanging("SupplierOrderID");
-                    this._SupplierOrderID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._SupplierOrderID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("SupplierOrderID");
                     this.OnSupplierOrderIDChanged();
                 }
@@ -172,7 +172,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId {
             get {
@@ -181,7 +181,7 @@ namespace TestProject.Web {
             set {
                 this.OnUserIdChanging(value);
                 this.ReportPropertyChanging("UserId");
-                this._UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserId");
                 this.OnUserIdChanged();
             }
@@ -192,7 +192,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int SupplierID {
             get {
@@ -201,7 +201,7 @@ namespace TestProject.Web {
             set {
                 this.OnSupplierIDChanging(value);
                 this.ReportPropertyChanging("SupplierID");
-                this._SupplierID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SupplierID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SupplierID");
                 this.OnSupplierIDChanged();
             }
@@ -212,7 +212,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Round {
             get {
@@ -221,7 +221,7 @@ namespace TestProject.Web {
             set {
                 this.OnRoundChanging(value);
                 this.ReportPropertyChanging("Round");
-                this._Round = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Round = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Round");
                 this.OnRoundChanged();
             }
@@ -232,7 +232,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> MaterialID {
             get {
@@ -241,7 +241,7 @@ namespace TestProject.Web {
             set {
                 this.OnMaterialIDChanging(value);
                 this.ReportPropertyChanging("MaterialID");
-                this._MaterialID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MaterialID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MaterialID");
                 this.OnMaterialIDChanged();
             }
@@ -252,7 +252,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> MaterialType {
             get {
@@ -261,7 +261,7 @@ namespace TestProject.Web {
             set {
                 this.OnMaterialTypeChanging(value);
                 this.ReportPropertyChanging("MaterialType");
-                this._MaterialType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MaterialType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MaterialType");
                 this.OnMaterialTypeChanged();
             }
@@ -272,7 +272,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> UnitsPerFG {
             get {
@@ -281,7 +281,7 @@ namespace TestProject.Web {
             set {
                 this.OnUnitsPerFGChanging(value);
                 this.ReportPropertyChanging("UnitsPerFG");
-                this._UnitsPerFG = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UnitsPerFG = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UnitsPerFG");
                 this.OnUnitsPerFGChanged();
             }
@@ -292,7 +292,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> UnitsRequired {
             get {
@@ -301,7 +301,7 @@ namespace TestProject.Web {
             set {
                 this.OnUnitsRequiredChanging(value);
                 this.ReportPropertyChanging("UnitsRequired");
-                this._UnitsRequired = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UnitsRequired = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UnitsRequired");
                 this.OnUnitsRequiredChanged();
             }
@@ -312,7 +312,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> BegInventory {
             get {
@@ -321,7 +321,7 @@ namespace TestProject.Web {
             set {
                 this.OnBegInventoryChanging(value);
                 this.ReportPropertyChanging("BegInventory");
-                this._BegInventory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._BegInventory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BegInventory");
                 this.OnBegInventoryChanged();
             }
@@ -332,7 +332,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> MakeAmount {
             get {
@@ -341,7 +341,7 @@ namespace TestProject.Web {
             set {
                 this.OnMakeAmountChanging(value);
                 this.ReportPropertyChanging("MakeAmount");
-                this._MakeAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MakeAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MakeAmount");
                 this.OnMakeAmountChanged();
             }
@@ -352,7 +352,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> MakeYieldRate {
             get {
@@ -361,7 +361,7 @@ namespace TestProject.Web {
             set {
                 this.OnMakeYieldRateChanging(value);
                 this.ReportPropertyChanging("MakeYieldRate");
-                this._MakeYieldRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MakeYieldRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MakeYieldRate");
                 this.OnMakeYieldRateChanged();
             }
@@ -372,7 +372,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> BuyRate {
             get {
@@ -381,7 +381,7 @@ namespace TestProject.Web {
             set {
                 this.OnBuyRateChanging(value);
                 this.ReportPropertyChanging("BuyRate");
-                this._BuyRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._BuyRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BuyRate");
                 this.OnBuyRateChanged();
             }
@@ -392,7 +392,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> MakeRate {
             get {
@@ -401,7 +401,7 @@ namespace TestProject.Web {
             set {
                 this.OnMakeRateChanging(value);
                 this.ReportPropertyChanging("MakeRate");
-                this._MakeRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MakeRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MakeRate");
                 this.OnMakeRateChanged();
             }
@@ -412,7 +412,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> BuyQuantity {
             get {
@@ -421,7 +421,7 @@ namespace TestProject.Web {
             set {
                 this.OnBuyQuantityChanging(value);
                 this.ReportPropertyChanging("BuyQuantity");
-                this._BuyQuantity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._BuyQuantity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BuyQuantity");
                 this.OnBuyQuantityChanged();
             }
@@ -432,7 +432,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> SupplierDefectRate {
             get {
@@ -441,7 +441,7 @@ namespace TestProject.Web {
             set {
                 this.OnSupplierDefectRateChanging(value);
                 this.ReportPropertyChanging("SupplierDefectRate");
-                this._SupplierDefectRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SupplierDefectRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SupplierDefectRate");
                 this.OnSupplierDefectRateChanged();
             }
@@ -452,7 +452,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> OutputInventory {
             get {
@@ -461,7 +461,7 @@ namespace TestProject.Web {
             set {
                 this.OnOutputInventoryChanging(value);
                 this.ReportPropertyChanging("OutputInventory");
-                this._OutputInventory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._OutputInventory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OutputInventory");
                 this.OnOutputInventoryChanged();
             }
@@ -472,7 +472,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Total {
             get {
@@ -481,7 +481,7 @@ namespace TestProject.Web {
             set {
                 this.OnTotalChanging(value);
                 this.ReportPropertyChanging("Total");
-                this._Total = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Total = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Total");
                 this.OnTotalChanged();
             }
@@ -492,7 +492,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> EndInventory {
             get {
@@ -501,7 +501,7 @@ namespace TestProject.Web {
             set {
                 this.OnEndInventoryChanging(value);
                 this.ReportPropertyChanging("EndInventory");
-                this._EndInventory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._EndInventory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EndInventory");
                 this.OnEndInventoryChanged();
             }
@@ -512,7 +512,7 @@ namespace TestProject.Web {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> TotalInvCost {
             get {
@@ -521,7 +521,7 @@ namespace TestProject.Web {
             set {
                 this.OnTotalInvCostChanging(value);
                 this.ReportPropertyChanging("TotalInvCost");
-                this._TotalInvCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._TotalInvCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TotalInvCost");
                 this.OnTotalInvCostChanged();
             }
@@ -539,13 +539,13 @@ namespace TestProject.Web {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_SupplierOrders_Material", "Material")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_SupplierOrders_Material", "Material")]
         public Material Material {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Material>("TorvonoTraining_devModel.FK_SupplierOrders_Material", "Material").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Material>("TorvonoTraining_devModel.FK_SupplierOrders_Material", "Material").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Material>("TorvonoTraining_devModel.FK_SupplierOrders_Material", "Material").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Material>("TorvonoTraining_devModel.FK_SupplierOrders_Material", "Material").Value = value;
             }
         }
         /// <summary>
@@ -553,13 +553,13 @@ namespace TestProject.Web {
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Material> MaterialReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Material> MaterialReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Material>("TorvonoTraining_devModel.FK_SupplierOrders_Material", "Material");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Material>("TorvonoTraining_devModel.FK_SupplierOrders_Material", "Material");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Material>("TorvonoTraining_devModel.FK_SupplierOrders_Material", "Material", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Material>("TorvonoTraining_devModel.FK_SupplierOrders_Material", "Material", value);
                 }
             }
         }
@@ -569,13 +569,13 @@ namespace TestProject.Web {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__SupplierO__Round__2FCF1A8A", "Round")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__SupplierO__Round__2FCF1A8A", "Round")]
         public Round Round1 {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__SupplierO__Round__2FCF1A8A", "Round").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__SupplierO__Round__2FCF1A8A", "Round").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__SupplierO__Round__2FCF1A8A", "Round").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__SupplierO__Round__2FCF1A8A", "Round").Value = value;
             }
         }
         /// <summary>
@@ -583,13 +583,13 @@ namespace TestProject.Web {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Round> Round1Reference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Round> Round1Reference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__SupplierO__Round__2FCF1A8A", "Round");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__SupplierO__Round__2FCF1A8A", "Round");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TorvonoTraining_devModel.FK__SupplierO__Round__2FCF1A8A", "Round", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TorvonoTraining_devModel.FK__SupplierO__Round__2FCF1A8A", "Round", value);
                 }
             }
         }
@@ -599,13 +599,13 @@ namespace TestProject.Web {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_SupplierOrders_Supplier", "Supplier")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_SupplierOrders_Supplier", "Supplier")]
         public Supplier Supplier {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Supplier>("TorvonoTraining_devModel.FK_SupplierOrders_Supplier", "Supplier").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Supplier>("TorvonoTraining_devModel.FK_SupplierOrders_Supplier", "Supplier").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Supplier>("TorvonoTraining_devModel.FK_SupplierOrders_Supplier", "Supplier").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Supplier>("TorvonoTraining_devModel.FK_SupplierOrders_Supplier", "Supplier").Value = value;
             }
         }
         /// <summary>
@@ -613,13 +613,13 @@ namespace TestProject.Web {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Supplier> SupplierReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Supplier> SupplierReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Supplier>("TorvonoTraining_devModel.FK_SupplierOrders_Supplier", "Supplier");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Supplier>("TorvonoTraining_devModel.FK_SupplierOrders_Supplier", "Supplier");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Supplier>("TorvonoTraining_devModel.FK_SupplierOrders_Supplier", "Supplier", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Supplier>("TorvonoTraining_devModel.FK_SupplierOrders_Supplier", "Supplier", value);
                 }
             }
         }
@@ -629,13 +629,13 @@ namespace TestProject.Web {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__SupplierO__UserI__3EA749C6", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__SupplierO__UserI__3EA749C6", "Users")]
         public User User {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__SupplierO__UserI__3EA749C6", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__SupplierO__UserI__3EA749C6", "Users").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__SupplierO__UserI__3EA749C6", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__SupplierO__UserI__3EA749C6", "Users").Value = value;
             }
         }
         /// <summary>
@@ -643,13 +643,13 @@ namespace TestProject.Web {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__SupplierO__UserI__3EA749C6", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__SupplierO__UserI__3EA749C6", "Users");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TorvonoTraining_devModel.FK__SupplierO__UserI__3EA749C6", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TorvonoTraining_devModel.FK__SupplierO__UserI__3EA749C6", "Users", value);
                 }
             }
         }

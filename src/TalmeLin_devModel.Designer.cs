@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -12,7 +12,7 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="Membership")]
+    [EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="Membership")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     [MetadataTypeAttribute(typeof(Membership.MembershipMetadata))]
@@ -607,16 +607,16 @@ namespace TestProject.Web
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "MembershipApplication", "Applications")]
+        [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "MembershipApplication", "Applications")]
         public Application Application
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Application>("TalmeLin_devModel.MembershipApplication", "Applications").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Application>("TorvonoTraining_devModel.MembershipApplication", "Applications").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Application>("TalmeLin_devModel.MembershipApplication", "Applications").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Application>("TorvonoTraining_devModel.MembershipApplication", "Applications").Value = value;
             }
         }
         /// <summary>
@@ -628,13 +628,13 @@ namespace TestProject.Web
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Application>("TalmeLin_devModel.MembershipApplication", "Applications");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Application>("TorvonoTraining_devModel.MembershipApplication", "Applications");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Application>("TalmeLin_devModel.MembershipApplication", "Applications", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Application>("TorvonoTraining_devModel.MembershipApplication", "Applications", value);
                 }
             }
         }
@@ -644,16 +644,16 @@ namespace TestProject.Web
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "MembershipUser", "Users")]
+        [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "MembershipUser", "Users")]
         public User User
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.MembershipUser", "Users").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.MembershipUser", "Users").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.MembershipUser", "Users").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.MembershipUser", "Users").Value = value;
             }
         }
         /// <summary>
@@ -665,13 +665,13 @@ namespace TestProject.Web
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.MembershipUser", "Users");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.MembershipUser", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TalmeLin_devModel.MembershipUser", "Users", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TorvonoTraining_devModel.MembershipUser", "Users", value);
                 }
             }
         }
@@ -682,7 +682,7 @@ namespace TestProject.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="MicroEconomy")]
+    [EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="MicroEconomy")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     [MetadataTypeAttribute(typeof(MicroEconomy.MicroEconomyMetadata))]
@@ -848,16 +848,16 @@ namespace TestProject.Web
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__MicroEcon__Round__00750D23", "Round")]
+        [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__MicroEcon__Round__00750D23", "Round")]
         public Round Round1
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__MicroEcon__Round__00750D23", "Round").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__MicroEcon__Round__00750D23", "Round").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__MicroEcon__Round__00750D23", "Round").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__MicroEcon__Round__00750D23", "Round").Value = value;
             }
         }
         /// <summary>
@@ -869,13 +869,13 @@ namespace TestProject.Web
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TalmeLin_devModel.FK__MicroEcon__Round__00750D23", "Round");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Round>("TorvonoTraining_devModel.FK__MicroEcon__Round__00750D23", "Round");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TalmeLin_devModel.FK__MicroEcon__Round__00750D23", "Round", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Round>("TorvonoTraining_devModel.FK__MicroEcon__Round__00750D23", "Round", value);
                 }
             }
         }
@@ -885,16 +885,16 @@ namespace TestProject.Web
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__MicroEcon__UserI__0169315C", "Users")]
+        [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__MicroEcon__UserI__0169315C", "Users")]
         public User User
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__MicroEcon__UserI__0169315C", "Users").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__MicroEcon__UserI__0169315C", "Users").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__MicroEcon__UserI__0169315C", "Users").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__MicroEcon__UserI__0169315C", "Users").Value = value;
             }
         }
         /// <summary>
@@ -906,13 +906,13 @@ namespace TestProject.Web
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TalmeLin_devModel.FK__MicroEcon__UserI__0169315C", "Users");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__MicroEcon__UserI__0169315C", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TalmeLin_devModel.FK__MicroEcon__UserI__0169315C", "Users", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("TorvonoTraining_devModel.FK__MicroEcon__UserI__0169315C", "Users", value);
                 }
             }
         }

@@ -3,7 +3,7 @@ namespace TestProject.Web
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using System.Xml.Serialization;
@@ -57,7 +57,7 @@ namespace TestProject.Web
                     this.ReportPropertyChanging("ProductionID");
                     // SetValidValue on an int returns the value as given; the call keeps every
                     // setter on the same pattern.
-                    this._ProductionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ProductionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ProductionID");
                 }
             }
@@ -83,7 +83,7 @@ namespace TestProject.Web
                 // Unlike the key, this setter reports a change even when the new value equals the
                 // old one, so the property is marked modified and written on save.
                 this.ReportPropertyChanging("UserId");
-                this._UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserId");
             }
         }
@@ -104,7 +104,7 @@ namespace TestProject.Web
                 // Round here is the raw foreign key column; the related Round entity is exposed as
                 // Round1 because the class cannot have two members named Round.
                 this.ReportPropertyChanging("Round");
-                this._Round = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Round = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Round");
             }
         }
@@ -125,7 +125,7 @@ namespace TestProject.Web
                 // PartID and the Part navigation property describe the same relationship; setting
                 // one does not update the other in the setter shown here.
                 this.ReportPropertyChanging("PartID");
-                this._PartID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PartID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PartID");
             }
         }
@@ -146,7 +146,7 @@ namespace TestProject.Web
                 // Null means no value was recorded, which is different from zero units; code that
                 // adds these columns must decide how to treat null.
                 this.ReportPropertyChanging("UnitsRequired");
-                this._UnitsRequired = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UnitsRequired = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UnitsRequired");
             }
         }
@@ -165,7 +165,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("UnitsManufactured");
-                this._UnitsManufactured = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UnitsManufactured = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UnitsManufactured");
             }
         }
@@ -184,7 +184,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Priority");
-                this._Priority = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Priority = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Priority");
             }
         }
@@ -203,7 +203,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("FGInventory");
-                this._FGInventory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FGInventory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FGInventory");
             }
         }
@@ -223,7 +223,7 @@ namespace TestProject.Web
             {
                 // ProcessOEE is the only decimal measure; the rest are whole-number counts.
                 this.ReportPropertyChanging("ProcessOEE");
-                this._ProcessOEE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProcessOEE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProcessOEE");
             }
         }
@@ -242,7 +242,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("ProcessInput");
-                this._ProcessInput = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProcessInput = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProcessInput");
             }
         }
@@ -261,7 +261,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("ProcessCapacity");
-                this._ProcessCapacity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProcessCapacity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProcessCapacity");
             }
         }
@@ -280,7 +280,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("ProcessOutput");
-                this._ProcessOutput = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProcessOutput = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProcessOutput");
             }
         }
@@ -299,7 +299,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("ProcessEndInventory");
-                this._ProcessEndInventory = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProcessEndInventory = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProcessEndInventory");
             }
         }
@@ -433,7 +433,7 @@ namespace TestProject.Web
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using System.Xml.Serialization;
@@ -485,7 +485,7 @@ namespace TestProject.Web
                 if ((this._UserId != value))
                 {
                     this.ReportPropertyChanging("UserId");
-                    this._UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("UserId");
                 }
             }
@@ -507,7 +507,7 @@ namespace TestProject.Web
                 this.ReportPropertyChanging("PropertyNames");
                 // The false argument makes SetValidValue throw on null, matching the non-nullable
                 // column.
-                this._PropertyNames = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._PropertyNames = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PropertyNames");
             }
         }
@@ -526,7 +526,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("PropertyValueStrings");
-                this._PropertyValueStrings = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._PropertyValueStrings = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PropertyValueStrings");
             }
         }
@@ -542,13 +542,13 @@ namespace TestProject.Web
             {
                 // GetValidValue returns a copy of the byte array, so changing the returned array
                 // does not change the entity; assign a new array to record a change.
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._PropertyValueBinary);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(this._PropertyValueBinary);
             }
             set
             {
                 this.ReportPropertyChanging("PropertyValueBinary");
                 // The stored array is also copied on the way in, and null is rejected.
-                this._PropertyValueBinary = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._PropertyValueBinary = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PropertyValueBinary");
             }
         }
@@ -569,7 +569,7 @@ namespace TestProject.Web
                 this.ReportPropertyChanging("LastUpdatedDate");
                 // DateTime is a value type, so an unset date is DateTime.MinValue rather than
                 // null.
-                this._LastUpdatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastUpdatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastUpdatedDate");
             }
         }
@@ -618,7 +618,7 @@ namespace TestProject.Web
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using System.Xml.Serialization;
@@ -664,7 +664,7 @@ namespace TestProject.Web
                 this.ReportPropertyChanging("ApplicationId");
                 // ApplicationId is a plain column, not part of the key; RoleId alone identifies a
                 // role.
-                this._ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ApplicationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ApplicationId");
             }
         }
@@ -686,7 +686,7 @@ namespace TestProject.Web
                 if ((this._RoleId != value))
                 {
                     this.ReportPropertyChanging("RoleId");
-                    this._RoleId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._RoleId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RoleId");
                 }
             }
@@ -706,7 +706,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("RoleName");
-                this._RoleName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._RoleName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("RoleName");
             }
         }
@@ -726,7 +726,7 @@ namespace TestProject.Web
             {
                 this.ReportPropertyChanging("Description");
                 // The true argument lets Description be null, matching IsNullable=true.
-                this._Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Description");
             }
         }

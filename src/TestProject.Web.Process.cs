@@ -2,7 +2,7 @@ namespace TestProject.Web
 {
     using System;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
@@ -12,9 +12,9 @@ namespace TestProject.Web
     /// </summary>
     [Serializable()]
     [DataContract(IsReference=true)]
-    [System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="TorvonoTraining_devModel", Name="Process")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="TorvonoTraining_devModel", Name="Process")]
     [MetadataType(typeof(Process.ProcessMetadata))]
-    public class Process : System.Data.Objects.DataClasses.EntityObject
+    public class Process : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -40,7 +40,7 @@ namespace TestProject.Web
     
         /// <remarks>This property is part of the Entity Key</remarks>
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int ProcessID
         {
             get
@@ -56,7 +56,7 @@ namespace TestProject.Web
                     // Changing must be reported before the field is written so the old value is
                     // captured as the original.
                     this.ReportPropertyChanging("ProcessID");
-                    this._ProcessID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ProcessID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ProcessID");
                 }
             }
@@ -65,7 +65,7 @@ namespace TestProject.Web
         private string _ProcessName;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string ProcessName
         {
             get
@@ -77,7 +77,7 @@ namespace TestProject.Web
                 // Unlike the key, non-key setters report a change even when the value is the same.
                 this.ReportPropertyChanging("ProcessName");
                 // The false flag marks the column as not nullable; null raises an exception.
-                this._ProcessName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ProcessName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ProcessName");
             }
         }
@@ -85,7 +85,7 @@ namespace TestProject.Web
         private string _ProcessPhoto;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string ProcessPhoto
         {
             get
@@ -96,7 +96,7 @@ namespace TestProject.Web
             {
                 this.ReportPropertyChanging("ProcessPhoto");
                 // True allows null, so a step without a photo stores null.
-                this._ProcessPhoto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ProcessPhoto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ProcessPhoto");
             }
         }
@@ -108,12 +108,12 @@ namespace TestProject.Web
         [DataMember()]
         [SoapIgnore()]
         [XmlIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_Equipment_Process", "Equipment")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_Equipment_Process", "Equipment")]
         public EntityCollection<Equipment> Equipments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Equipment>("TorvonoTraining_devModel.FK_Equipment_Process", "Equipment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Equipment>("TorvonoTraining_devModel.FK_Equipment_Process", "Equipment");
             }
             set
             {
@@ -121,25 +121,25 @@ namespace TestProject.Web
                 // manager.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Equipment>("TorvonoTraining_devModel.FK_Equipment_Process", "Equipment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Equipment>("TorvonoTraining_devModel.FK_Equipment_Process", "Equipment", value);
                 }
             }
         }
         [DataMember()]
         [SoapIgnore()]
         [XmlIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_PlayerEquipment_Process", "PlayerEquipment")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_PlayerEquipment_Process", "PlayerEquipment")]
         public EntityCollection<PlayerEquipment> PlayerEquipments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PlayerEquipment>("TorvonoTraining_devModel.FK_PlayerEquipment_Process", "PlayerEquipment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PlayerEquipment>("TorvonoTraining_devModel.FK_PlayerEquipment_Process", "PlayerEquipment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PlayerEquipment>("TorvonoTraining_devModel.FK_PlayerEquipment_Process", "PlayerEquipment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PlayerEquipment>("TorvonoTraining_devModel.FK_PlayerEquipment_Process", "PlayerEquipment", value);
                 }
             }
         }
@@ -150,18 +150,18 @@ namespace TestProject.Web
         [DataMember()]
         [SoapIgnore()]
         [XmlIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_ProcessConnection_Process", "ProcessConnection")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_ProcessConnection_Process", "ProcessConnection")]
         public EntityCollection<ProcessConnection> ProcessConnections
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ProcessConnection>("TorvonoTraining_devModel.FK_ProcessConnection_Process", "ProcessConnection");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ProcessConnection>("TorvonoTraining_devModel.FK_ProcessConnection_Process", "ProcessConnection");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ProcessConnection>("TorvonoTraining_devModel.FK_ProcessConnection_Process", "ProcessConnection", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ProcessConnection>("TorvonoTraining_devModel.FK_ProcessConnection_Process", "ProcessConnection", value);
                 }
             }
         }

@@ -3,7 +3,7 @@ namespace TestProject.Web
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
@@ -13,9 +13,9 @@ namespace TestProject.Web
     /// </summary>
     [Serializable()]
     [DataContract(IsReference=true)]
-    [System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="TorvonoTraining_devModel", Name="ProcessConnection")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="TorvonoTraining_devModel", Name="ProcessConnection")]
     [MetadataType(typeof(ProcessConnection.ProcessConnectionMetadata))]
-    public class ProcessConnection : System.Data.Objects.DataClasses.EntityObject
+    public class ProcessConnection : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -46,7 +46,7 @@ namespace TestProject.Web
     
         /// <remarks>This property is part of the Entity Key</remarks>
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int ProcessConnectionID
         {
             get
@@ -60,7 +60,7 @@ namespace TestProject.Web
                 if ((this._ProcessConnectionID != value))
                 {
                     this.ReportPropertyChanging("ProcessConnectionID");
-                    this._ProcessConnectionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ProcessConnectionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ProcessConnectionID");
                 }
             }
@@ -69,7 +69,7 @@ namespace TestProject.Web
         private int _PlantID;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int PlantID
         {
             get
@@ -80,7 +80,7 @@ namespace TestProject.Web
             {
                 // Every non-key setter reports a change even if the value is unchanged.
                 this.ReportPropertyChanging("PlantID");
-                this._PlantID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PlantID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PlantID");
             }
         }
@@ -88,7 +88,7 @@ namespace TestProject.Web
         private int _FromProcessID;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int FromProcessID
         {
             get
@@ -100,7 +100,7 @@ namespace TestProject.Web
                 // FromProcessID has no navigation property here, so nothing checks that it names
                 // an existing Process.
                 this.ReportPropertyChanging("FromProcessID");
-                this._FromProcessID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FromProcessID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FromProcessID");
             }
         }
@@ -108,7 +108,7 @@ namespace TestProject.Web
         private int _ToProcessID;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int ToProcessID
         {
             get
@@ -120,7 +120,7 @@ namespace TestProject.Web
                 // ToProcessID, like FromProcessID, is stored as a plain integer without a matching
                 // reference.
                 this.ReportPropertyChanging("ToProcessID");
-                this._ToProcessID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ToProcessID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ToProcessID");
             }
         }
@@ -128,7 +128,7 @@ namespace TestProject.Web
         private int _ProcessID;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int ProcessID
         {
             get
@@ -140,7 +140,7 @@ namespace TestProject.Web
                 // This is the foreign key for the Process navigation property; setting it and
                 // setting Process both describe the same link.
                 this.ReportPropertyChanging("ProcessID");
-                this._ProcessID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProcessID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProcessID");
             }
         }
@@ -148,19 +148,19 @@ namespace TestProject.Web
         [DataMember()]
         [SoapIgnore()]
         [XmlIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_ProcessConnection_Process", "Process")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK_ProcessConnection_Process", "Process")]
         public Process Process
         {
             // Returns null when the related Process is not loaded or not set.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Process>("TorvonoTraining_devModel.FK_ProcessConnection_Process", "Process").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Process>("TorvonoTraining_devModel.FK_ProcessConnection_Process", "Process").Value;
             }
             // Assigning null detaches the link; assigning a Process updates the relationship
             // through the manager.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Process>("TorvonoTraining_devModel.FK_ProcessConnection_Process", "Process").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Process>("TorvonoTraining_devModel.FK_ProcessConnection_Process", "Process").Value = value;
             }
         }
         /// <summary>
@@ -173,14 +173,14 @@ namespace TestProject.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Process>("TorvonoTraining_devModel.FK_ProcessConnection_Process", "Process");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Process>("TorvonoTraining_devModel.FK_ProcessConnection_Process", "Process");
             }
             set
             {
                 // A null reference is ignored so the manager keeps its existing one.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Process>("TorvonoTraining_devModel.FK_ProcessConnection_Process", "Process", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Process>("TorvonoTraining_devModel.FK_ProcessConnection_Process", "Process", value);
                 }
             }
         }

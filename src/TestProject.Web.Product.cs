@@ -10,9 +10,9 @@ namespace TestProject.Web
     /// </summary>
     [Serializable()]
     [DataContract(IsReference=true)]
-    [System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="TorvonoTraining_devModel", Name="Product")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="TorvonoTraining_devModel", Name="Product")]
     [MetadataType(typeof(Product.ProductMetadata))]
-    public class Product : System.Data.Objects.DataClasses.EntityObject
+    public class Product : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -43,7 +43,7 @@ namespace TestProject.Web
     
         /// <remarks>This property is part of the Entity Key</remarks>
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int ProductID
         {
             get
@@ -56,7 +56,7 @@ namespace TestProject.Web
                 if ((this._ProductID != value))
                 {
                     this.ReportPropertyChanging("ProductID");
-                    this._ProductID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ProductID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ProductID");
                 }
             }
@@ -65,7 +65,7 @@ namespace TestProject.Web
         private string _ProductName;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string ProductName
         {
             get
@@ -76,7 +76,7 @@ namespace TestProject.Web
             {
                 this.ReportPropertyChanging("ProductName");
                 // False rejects null; an empty string is still accepted.
-                this._ProductName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ProductName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ProductName");
             }
         }
@@ -84,7 +84,7 @@ namespace TestProject.Web
         private string _ProductDescription;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string ProductDescription
         {
             get
@@ -95,7 +95,7 @@ namespace TestProject.Web
             {
                 this.ReportPropertyChanging("ProductDescription");
                 // Description is required in the same way as the name.
-                this._ProductDescription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ProductDescription = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ProductDescription");
             }
         }
@@ -103,7 +103,7 @@ namespace TestProject.Web
         private int _ProductType;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int ProductType
         {
             get
@@ -114,7 +114,7 @@ namespace TestProject.Web
             {
                 this.ReportPropertyChanging("ProductType");
                 // Type is a bare integer with no range check in this class.
-                this._ProductType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ProductType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductType");
             }
         }
@@ -122,7 +122,7 @@ namespace TestProject.Web
         private decimal _UnitPrice;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal UnitPrice
         {
             get
@@ -134,7 +134,7 @@ namespace TestProject.Web
                 this.ReportPropertyChanging("UnitPrice");
                 // UnitPrice is a decimal and is not checked for sign, so zero or negative prices
                 // are stored as given.
-                this._UnitPrice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UnitPrice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UnitPrice");
             }
         }
@@ -145,7 +145,7 @@ namespace TestProject.Web
         private global::System.Nullable<int> _QualityRequirement;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> QualityRequirement
         {
             get
@@ -156,7 +156,7 @@ namespace TestProject.Web
             {
                 this.ReportPropertyChanging("QualityRequirement");
                 // Null passes straight through and means no requirement is set.
-                this._QualityRequirement = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._QualityRequirement = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("QualityRequirement");
             }
         }
@@ -168,7 +168,7 @@ namespace TestProject.Web
         private string _Comp1;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Comp1
         {
             get
@@ -179,7 +179,7 @@ namespace TestProject.Web
             {
                 this.ReportPropertyChanging("Comp1");
                 // True allows null for an empty slot.
-                this._Comp1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comp1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comp1");
             }
         }
@@ -187,7 +187,7 @@ namespace TestProject.Web
         private string _Comp2;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Comp2
         {
             get
@@ -197,7 +197,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Comp2");
-                this._Comp2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comp2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comp2");
             }
         }
@@ -205,7 +205,7 @@ namespace TestProject.Web
         private string _Comp3;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Comp3
         {
             get
@@ -215,7 +215,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Comp3");
-                this._Comp3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comp3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comp3");
             }
         }
@@ -223,7 +223,7 @@ namespace TestProject.Web
         private string _Comp4;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Comp4
         {
             get
@@ -233,7 +233,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Comp4");
-                this._Comp4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comp4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comp4");
             }
         }
@@ -241,7 +241,7 @@ namespace TestProject.Web
         private string _Comp5;
     
         [DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Comp5
         {
             get
@@ -251,7 +251,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Comp5");
-                this._Comp5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comp5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comp5");
             }
         }

@@ -3,7 +3,7 @@ namespace TestProject.Web
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Xml;
@@ -13,10 +13,10 @@ namespace TestProject.Web
     // The MetadataTypeAttribute identifies aspnet_UsersMetadata as the class
     // that carries additional metadata for the aspnet_Users class.
     [MetadataTypeAttribute(typeof(aspnet_Users.aspnet_UsersMetadata))]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="aspnet_Users")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="aspnet_Users")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class aspnet_Users : global::System.Data.Objects.DataClasses.EntityObject
+    public class aspnet_Users : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -49,7 +49,7 @@ namespace TestProject.Web
         /// ApplicationId is a plain scalar, not part of the key. Changing it does not move the
         /// aspnet_Applications link; the two are kept in step only by whoever sets them.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ApplicationId
         {
@@ -65,13 +65,13 @@ namespace TestProject.Web
                 this.ReportPropertyChanging("ApplicationId");
                 // For a value type the call returns the value unchanged. It is kept so every
                 // setter goes through the same path.
-                _ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ApplicationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ApplicationId");
             }
         }
         private global::System.Guid _ApplicationId;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -87,14 +87,14 @@ namespace TestProject.Web
                 if (_UserId != value)
                 {
                     this.ReportPropertyChanging("UserId");
-                    _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("UserId");
                 }
             }
         }
         private global::System.Guid _UserId;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string UserName
         {
@@ -107,13 +107,13 @@ namespace TestProject.Web
                 this.ReportPropertyChanging("UserName");
                 // Passing false makes a null name throw a ConstraintException instead of reaching
                 // the store as a null in a non-null column. An empty string is still accepted.
-                _UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _UserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("UserName");
             }
         }
         private string _UserName;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LoweredUserName
         {
@@ -124,13 +124,13 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("LoweredUserName");
-                _LoweredUserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _LoweredUserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LoweredUserName");
             }
         }
         private string _LoweredUserName;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MobileAlias
         {
@@ -143,13 +143,13 @@ namespace TestProject.Web
                 this.ReportPropertyChanging("MobileAlias");
                 // true permits null here, matching IsNullable=true on the attribute above. The
                 // attribute and this flag must change together.
-                _MobileAlias = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MobileAlias = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MobileAlias");
             }
         }
         private string _MobileAlias;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsAnonymous
         {
@@ -160,13 +160,13 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("IsAnonymous");
-                _IsAnonymous = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsAnonymous = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsAnonymous");
             }
         }
         private bool _IsAnonymous;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastActivityDate
         {
@@ -177,7 +177,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("LastActivityDate");
-                _LastActivityDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LastActivityDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastActivityDate");
             }
         }
@@ -192,7 +192,7 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public aspnet_Applications aspnet_Applications
         {
@@ -200,13 +200,13 @@ namespace TestProject.Web
             {
                 // The relationship name and role strings must match the model exactly. A mismatch
                 // is not caught at compile time and fails when the property is first read.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TorvonoTraining_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications").Value;
             }
             // Assigning null clears the link; assigning another application repoints it. The
             // change is tracked through the relationship manager, not through ApplicationId.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TorvonoTraining_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications").Value = value;
             }
         }
         
@@ -216,11 +216,11 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Applications> aspnet_ApplicationsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<aspnet_Applications> aspnet_ApplicationsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TorvonoTraining_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications");
             }
             set
             {
@@ -229,14 +229,14 @@ namespace TestProject.Web
                 // Initialization only succeeds on an entity not yet attached to a context.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Applications>("TorvonoTraining_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications", value);
                 }
             }
         }
         
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Me__UserI__4C6B5938", "aspnet_Membership")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__aspnet_Me__UserI__4C6B5938", "aspnet_Membership")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public aspnet_Membership aspnet_Membership
         {
@@ -244,21 +244,21 @@ namespace TestProject.Web
             // model.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Membership>("TalmeLin_devModel.FK__aspnet_Me__UserI__4C6B5938", "aspnet_Membership").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Membership>("TorvonoTraining_devModel.FK__aspnet_Me__UserI__4C6B5938", "aspnet_Membership").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Membership>("TalmeLin_devModel.FK__aspnet_Me__UserI__4C6B5938", "aspnet_Membership").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Membership>("TorvonoTraining_devModel.FK__aspnet_Me__UserI__4C6B5938", "aspnet_Membership").Value = value;
             }
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Membership> aspnet_MembershipReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<aspnet_Membership> aspnet_MembershipReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Membership>("TalmeLin_devModel.FK__aspnet_Me__UserI__4C6B5938", "aspnet_Membership");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Membership>("TorvonoTraining_devModel.FK__aspnet_Me__UserI__4C6B5938", "aspnet_Membership");
             }
             set
             {
@@ -266,22 +266,22 @@ namespace TestProject.Web
                 // already-built reference, typically during deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Membership>("TalmeLin_devModel.FK__aspnet_Me__UserI__4C6B5938", "aspnet_Membership", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Membership>("TorvonoTraining_devModel.FK__aspnet_Me__UserI__4C6B5938", "aspnet_Membership", value);
                 }
             }
         }
         
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Pe__UserI__078C1F06", "aspnet_PersonalizationPerUser")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__aspnet_Pe__UserI__078C1F06", "aspnet_PersonalizationPerUser")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_PersonalizationPerUser> aspnet_PersonalizationPerUser
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_PersonalizationPerUser> aspnet_PersonalizationPerUser
         {
             get
             {
                 // Never null. The relationship manager creates an empty collection on first
                 // access, so callers can add to it without a null check.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_PersonalizationPerUser>("TalmeLin_devModel.FK__aspnet_Pe__UserI__078C1F06", "aspnet_PersonalizationPerUser");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_PersonalizationPerUser>("TorvonoTraining_devModel.FK__aspnet_Pe__UserI__078C1F06", "aspnet_PersonalizationPerUser");
             }
             set
             {
@@ -289,7 +289,7 @@ namespace TestProject.Web
                 // Afterwards, add to or remove from the existing collection instead.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_PersonalizationPerUser>("TalmeLin_devModel.FK__aspnet_Pe__UserI__078C1F06", "aspnet_PersonalizationPerUser", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_PersonalizationPerUser>("TorvonoTraining_devModel.FK__aspnet_Pe__UserI__078C1F06", "aspnet_PersonalizationPerUser", value);
                 }
             }
         }
@@ -299,34 +299,34 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Pr__UserI__607251E5", "aspnet_Profile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__aspnet_Pr__UserI__607251E5", "aspnet_Profile")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public aspnet_Profile aspnet_Profile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Profile>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Profile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Profile>("TorvonoTraining_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Profile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Profile>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Profile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Profile>("TorvonoTraining_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Profile").Value = value;
             }
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Profile> aspnet_ProfileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<aspnet_Profile> aspnet_ProfileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Profile>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Profile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Profile>("TorvonoTraining_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Profile");
             }
             set
             {
                 // Null is ignored here, as on the other reference setters.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Profile>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Profile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Profile>("TorvonoTraining_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Profile", value);
                 }
             }
         }
@@ -337,21 +337,21 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "aspnet_UsersInRoles", "aspnet_Roles")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "aspnet_UsersInRoles", "aspnet_Roles")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_Roles> aspnet_Roles
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Roles> aspnet_Roles
         {
             get
             {
                 // Both ends are collections, so the same role object also lists this user in its
                 // own collection once both are loaded or tracked.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Roles>("TalmeLin_devModel.aspnet_UsersInRoles", "aspnet_Roles");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Roles>("TorvonoTraining_devModel.aspnet_UsersInRoles", "aspnet_Roles");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Roles>("TalmeLin_devModel.aspnet_UsersInRoles", "aspnet_Roles", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Roles>("TorvonoTraining_devModel.aspnet_UsersInRoles", "aspnet_Roles", value);
                 }
             }
         }
@@ -381,11 +381,11 @@ namespace TestProject.Web
 
             public aspnet_Membership aspnet_Membership { get; set; }
 
-            public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_PersonalizationPerUser> aspnet_PersonalizationPerUser { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_PersonalizationPerUser> aspnet_PersonalizationPerUser { get; set; }
 
             public aspnet_Profile aspnet_Profile { get; set; }
 
-            public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_Roles> aspnet_Roles { get; set; }
+            public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Roles> aspnet_Roles { get; set; }
 
             public bool IsAnonymous { get; set; }
 
@@ -406,10 +406,10 @@ namespace TestProject.Web
     // The MetadataTypeAttribute identifies aspnet_WebEvent_EventsMetadata as the class
     // that carries additional metadata for the aspnet_WebEvent_Events class.
     [MetadataTypeAttribute(typeof(aspnet_WebEvent_Events.aspnet_WebEvent_EventsMetadata))]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="aspnet_WebEvent_Events")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="aspnet_WebEvent_Events")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class aspnet_WebEvent_Events : global::System.Data.Objects.DataClasses.EntityObject
+    public class aspnet_WebEvent_Events : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -451,7 +451,7 @@ namespace TestProject.Web
         /// The key is a string, so equality is ordinal in the setter check below. Two ids that
         /// differ only in case count as different here.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EventId
         {
@@ -468,14 +468,14 @@ namespace TestProject.Web
                     this.ReportPropertyChanging("EventId");
                     // false rejects a null id with a ConstraintException before it can reach the
                     // store.
-                    _EventId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _EventId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("EventId");
                 }
             }
         }
         private string _EventId;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime EventTimeUtc
         {
@@ -486,13 +486,13 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("EventTimeUtc");
-                _EventTimeUtc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EventTimeUtc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EventTimeUtc");
             }
         }
         private global::System.DateTime _EventTimeUtc;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime EventTime
         {
@@ -503,13 +503,13 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("EventTime");
-                _EventTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EventTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EventTime");
             }
         }
         private global::System.DateTime _EventTime;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EventType
         {
@@ -521,13 +521,13 @@ namespace TestProject.Web
             {
                 this.ReportPropertyChanging("EventType");
                 // A null EventType throws here, so a logged event must always carry a type.
-                _EventType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _EventType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("EventType");
             }
         }
         private string _EventType;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal EventSequence
         {
@@ -540,13 +540,13 @@ namespace TestProject.Web
                 this.ReportPropertyChanging("EventSequence");
                 // Decimal passes through unchanged. Precision and scale are checked only by the
                 // store on save.
-                _EventSequence = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EventSequence = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EventSequence");
             }
         }
         private decimal _EventSequence;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal EventOccurrence
         {
@@ -557,13 +557,13 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("EventOccurrence");
-                _EventOccurrence = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EventOccurrence = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EventOccurrence");
             }
         }
         private decimal _EventOccurrence;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int EventCode
         {
@@ -574,13 +574,13 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("EventCode");
-                _EventCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EventCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EventCode");
             }
         }
         private int _EventCode;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int EventDetailCode
         {
@@ -591,13 +591,13 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("EventDetailCode");
-                _EventDetailCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EventDetailCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EventDetailCode");
             }
         }
         private int _EventDetailCode;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Message
         {
@@ -610,13 +610,13 @@ namespace TestProject.Web
                 this.ReportPropertyChanging("Message");
                 // The text columns that follow this one accept null. An event may omit message,
                 // paths, URL, exception type and details.
-                _Message = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Message = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Message");
             }
         }
         private string _Message;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ApplicationPath
         {
@@ -627,13 +627,13 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("ApplicationPath");
-                _ApplicationPath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ApplicationPath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ApplicationPath");
             }
         }
         private string _ApplicationPath;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ApplicationVirtualPath
         {
@@ -644,13 +644,13 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("ApplicationVirtualPath");
-                _ApplicationVirtualPath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ApplicationVirtualPath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ApplicationVirtualPath");
             }
         }
         private string _ApplicationVirtualPath;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string MachineName
         {
@@ -663,13 +663,13 @@ namespace TestProject.Web
                 this.ReportPropertyChanging("MachineName");
                 // MachineName is the only required text besides EventId and EventType, and a null
                 // value throws here.
-                _MachineName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MachineName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("MachineName");
             }
         }
         private string _MachineName;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RequestUrl
         {
@@ -680,13 +680,13 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("RequestUrl");
-                _RequestUrl = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _RequestUrl = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("RequestUrl");
             }
         }
         private string _RequestUrl;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ExceptionType
         {
@@ -697,13 +697,13 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("ExceptionType");
-                _ExceptionType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ExceptionType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ExceptionType");
             }
         }
         private string _ExceptionType;
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Details
         {
@@ -714,7 +714,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Details");
-                _Details = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Details = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Details");
             }
         }

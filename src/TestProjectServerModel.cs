@@ -3,14 +3,14 @@
 namespace TestProject.Web
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Xml.Serialization;
     
     
     /// <summary>
     /// There are no comments for aspnet_Profile in the schema.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="aspnet_Profile")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="aspnet_Profile")]
     public partial class aspnet_Profile
     {
         /// <summary>
@@ -32,7 +32,7 @@ namespace TestProject.Web
         /// UserId is the entity key; once the entity is tracked, changing a key value makes Entity
         /// Framework throw, so set it before attaching.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -48,14 +48,14 @@ namespace TestProject.Web
                 if (this._UserId != value)
                 {
                     this.ReportPropertyChanging("UserId");
-                    this._UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("UserId");
                 }
             }
         }
         private global::System.Guid _UserId;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PropertyNames
         {
@@ -70,13 +70,13 @@ namespace TestProject.Web
                 this.ReportPropertyChanging("PropertyNames");
                 // Passing false marks the column non-nullable, so assigning null throws
                 // ConstraintException here rather than at save time.
-                this._PropertyNames = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._PropertyNames = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PropertyNames");
             }
         }
         private global::System.String _PropertyNames;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PropertyValuesString
         {
@@ -87,13 +87,13 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("PropertyValuesString");
-                this._PropertyValuesString = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._PropertyValuesString = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PropertyValuesString");
             }
         }
         private global::System.String _PropertyValuesString;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] PropertyValuesBinary
         {
@@ -101,18 +101,18 @@ namespace TestProject.Web
             {
                 // GetValidValue is used for the byte array getter because arrays are mutable; the
                 // setter likewise passes false, so null is rejected.
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._PropertyValuesBinary);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(this._PropertyValuesBinary);
             }
             set
             {
                 this.ReportPropertyChanging("PropertyValuesBinary");
-                this._PropertyValuesBinary = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._PropertyValuesBinary = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PropertyValuesBinary");
             }
         }
         private global::System.Byte[] _PropertyValuesBinary;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastUpdatedDate
         {
@@ -123,7 +123,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("LastUpdatedDate");
-                this._LastUpdatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastUpdatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastUpdatedDate");
             }
         }
@@ -133,7 +133,7 @@ namespace TestProject.Web
         /// Navigation property for the foreign key to aspnet_Users; the relationship name string
         /// must match the model exactly or RelationshipManager throws at run time.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Pr__UserI__607251E5", "aspnet_Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__aspnet_Pr__UserI__607251E5", "aspnet_Users")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [XmlIgnore()]
@@ -142,11 +142,11 @@ namespace TestProject.Web
             get
             {
                 // Returns null when the related user has not been loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TorvonoTraining_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TorvonoTraining_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users").Value = value;
             }
         }
 
@@ -156,11 +156,11 @@ namespace TestProject.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Users> aspnet_UsersReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<aspnet_Users> aspnet_UsersReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TorvonoTraining_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users");
             }
             set
             {
@@ -168,7 +168,7 @@ namespace TestProject.Web
                 // reference arrives, such as during deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Users>("TalmeLin_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Users>("TorvonoTraining_devModel.FK__aspnet_Pr__UserI__607251E5", "aspnet_Users", value);
                 }
             }
         }
@@ -177,7 +177,7 @@ namespace TestProject.Web
     /// <summary>
     /// There are no comments for aspnet_Roles in the schema.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="aspnet_Roles")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="aspnet_Roles")]
     public partial class aspnet_Roles
     {
         /// <summary>
@@ -195,7 +195,7 @@ namespace TestProject.Web
             return aspnet_Roles;
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ApplicationId
         {
@@ -206,7 +206,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("ApplicationId");
-                this._ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ApplicationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ApplicationId");
             }
         }
@@ -216,7 +216,7 @@ namespace TestProject.Web
         /// RoleId is the entity key; the guard below avoids reporting a change when the same key is
         /// set again.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid RoleId
         {
@@ -229,14 +229,14 @@ namespace TestProject.Web
                 if (this._RoleId != value)
                 {
                     this.ReportPropertyChanging("RoleId");
-                    this._RoleId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._RoleId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RoleId");
                 }
             }
         }
         private global::System.Guid _RoleId;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RoleName
         {
@@ -247,13 +247,13 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("RoleName");
-                this._RoleName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._RoleName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("RoleName");
             }
         }
         private global::System.String _RoleName;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LoweredRoleName
         {
@@ -264,7 +264,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("LoweredRoleName");
-                this._LoweredRoleName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._LoweredRoleName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LoweredRoleName");
             }
         }
@@ -273,7 +273,7 @@ namespace TestProject.Web
         /// <summary>
         /// The only nullable column in this type; SetValidValue(value, true) accepts null.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -284,13 +284,13 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Description");
-                this._Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Description");
             }
         }
         private global::System.String _Description;
 
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications")]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [XmlIgnore()]
@@ -298,27 +298,27 @@ namespace TestProject.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TorvonoTraining_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TorvonoTraining_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications").Value = value;
             }
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Applications> aspnet_ApplicationsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<aspnet_Applications> aspnet_ApplicationsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TorvonoTraining_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Applications>("TalmeLin_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Applications>("TorvonoTraining_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Applications", value);
                 }
             }
         }
@@ -327,15 +327,15 @@ namespace TestProject.Web
         /// Many-to-many link to users through the aspnet_UsersInRoles association; the collection
         /// is never null and is filled only when loaded or attached.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "aspnet_UsersInRoles", "aspnet_Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "aspnet_UsersInRoles", "aspnet_Users")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [XmlIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_Users> aspnet_Users
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Users> aspnet_Users
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Users>("TalmeLin_devModel.aspnet_UsersInRoles", "aspnet_Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Users>("TorvonoTraining_devModel.aspnet_UsersInRoles", "aspnet_Users");
             }
             set
             {
@@ -343,7 +343,7 @@ namespace TestProject.Web
                 // nothing.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Users>("TalmeLin_devModel.aspnet_UsersInRoles", "aspnet_Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Users>("TorvonoTraining_devModel.aspnet_UsersInRoles", "aspnet_Users", value);
                 }
             }
         }
@@ -352,7 +352,7 @@ namespace TestProject.Web
     /// <summary>
     /// There are no comments for aspnet_SchemaVersions in the schema.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="aspnet_SchemaVersions")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="aspnet_SchemaVersions")]
     public partial class aspnet_SchemaVersions
     {
         /// <summary>
@@ -368,7 +368,7 @@ namespace TestProject.Web
             return aspnet_SchemaVersions;
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Feature
         {
@@ -383,14 +383,14 @@ namespace TestProject.Web
                 if (this._Feature != value)
                 {
                     this.ReportPropertyChanging("Feature");
-                    this._Feature = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._Feature = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("Feature");
                 }
             }
         }
         private global::System.String _Feature;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CompatibleSchemaVersion
         {
@@ -403,14 +403,14 @@ namespace TestProject.Web
                 if (this._CompatibleSchemaVersion != value)
                 {
                     this.ReportPropertyChanging("CompatibleSchemaVersion");
-                    this._CompatibleSchemaVersion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._CompatibleSchemaVersion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("CompatibleSchemaVersion");
                 }
             }
         }
         private global::System.String _CompatibleSchemaVersion;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsCurrentVersion
         {
@@ -422,7 +422,7 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("IsCurrentVersion");
-                this._IsCurrentVersion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsCurrentVersion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsCurrentVersion");
             }
         }

@@ -2,7 +2,7 @@ namespace TestProject.Web {
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -13,7 +13,7 @@ namespace TestProject.Web {
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     [MetadataTypeAttribute(typeof(UsersOpenAuthAccount.UsersOpenAuthAccountMetadata))]
-    [EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="UsersOpenAuthAccount")]
+    [EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="UsersOpenAuthAccount")]
     public partial class UsersOpenAuthAccount : EntityObject {
         
         #region Factory Method
@@ -184,15 +184,15 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "OpenAuthAccount_UserData", "UsersOpenAuthData")]
+        [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "OpenAuthAccount_UserData", "UsersOpenAuthData")]
         public UsersOpenAuthData UsersOpenAuthData {
             get {
                 // Returns null when the related member record is not loaded or not attached; call
                 // Load on UsersOpenAuthDataReference first if it is needed.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UsersOpenAuthData>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UsersOpenAuthData>("TorvonoTraining_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData").Value;
             }
             set {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UsersOpenAuthData>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UsersOpenAuthData>("TorvonoTraining_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData").Value = value;
             }
         }
         /// <summary>
@@ -204,13 +204,13 @@ namespace TestProject.Web {
             get {
                 // Exposes the reference so callers can check IsLoaded or call Load without
                 // touching Value.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UsersOpenAuthData>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<UsersOpenAuthData>("TorvonoTraining_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData");
             }
             set {
                 // A null assignment is ignored, which keeps the existing reference when a
                 // serializer writes back an absent member.
                 if ((value != null)) {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<UsersOpenAuthData>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<UsersOpenAuthData>("TorvonoTraining_devModel.OpenAuthAccount_UserData", "UsersOpenAuthData", value);
                 }
             }
         }

@@ -1,7 +1,7 @@
 namespace TestProject.Web {
     using System;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -12,7 +12,7 @@ namespace TestProject.Web {
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     [MetadataTypeAttribute(typeof(UsersOpenAuthData.UsersOpenAuthDataMetadata))]
-    [EdmEntityTypeAttribute(NamespaceName="TalmeLin_devModel", Name="UsersOpenAuthData")]
+    [EdmEntityTypeAttribute(NamespaceName="TorvonoTraining_devModel", Name="UsersOpenAuthData")]
     public partial class UsersOpenAuthData : EntityObject {
         
         #region Factory Method
@@ -109,18 +109,18 @@ namespace TestProject.Web {
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "OpenAuthAccount_UserData", "UsersOpenAuthAccounts")]
+        [EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "OpenAuthAccount_UserData", "UsersOpenAuthAccounts")]
         public EntityCollection<UsersOpenAuthAccount> UsersOpenAuthAccounts {
             get {
                 // The collection is empty until loaded or until accounts are added; adding an
                 // account here also sets that account's UsersOpenAuthData reference.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UsersOpenAuthAccount>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthAccounts");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<UsersOpenAuthAccount>("TorvonoTraining_devModel.OpenAuthAccount_UserData", "UsersOpenAuthAccounts");
             }
             set {
                 // A null assignment is ignored so deserialization cannot clear the relationship
                 // collection.
                 if ((value != null)) {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UsersOpenAuthAccount>("TalmeLin_devModel.OpenAuthAccount_UserData", "UsersOpenAuthAccounts", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<UsersOpenAuthAccount>("TorvonoTraining_devModel.OpenAuthAccount_UserData", "UsersOpenAuthAccounts", value);
                 }
             }
         }

@@ -10,8 +10,8 @@ namespace TestProject.Web
     
     #endregion
     
-    [System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="TalmeLin_devModel", Name="aspnet_Applications")]
-    public partial class aspnet_Applications : global::System.Data.Objects.DataClasses.EntityObject
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="TorvonoTraining_devModel", Name="aspnet_Applications")]
+    public partial class aspnet_Applications : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new aspnet_Applications object.
@@ -32,7 +32,7 @@ namespace TestProject.Web
 
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ApplicationName
         {
@@ -48,13 +48,13 @@ namespace TestProject.Web
                 // SetValidValue with false rejects null, because the column is not nullable, and
                 // throws before the backing field is touched. The ReportPropertyChanging call
                 // above has already run by then.
-                _ApplicationName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ApplicationName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ApplicationName");
             }
         }
         private global::System.String _ApplicationName;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LoweredApplicationName
         {
@@ -67,7 +67,7 @@ namespace TestProject.Web
                 this.ReportPropertyChanging("LoweredApplicationName");
                 // Like ApplicationName, this value cannot be null. Nothing here derives it from
                 // ApplicationName, so callers must keep the two in step themselves.
-                _LoweredApplicationName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _LoweredApplicationName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LoweredApplicationName");
             }
         }
@@ -76,7 +76,7 @@ namespace TestProject.Web
         /// <summary>
         /// ApplicationId is marked as the entity key and cannot be null.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ApplicationId
         {
@@ -94,14 +94,14 @@ namespace TestProject.Web
                     this.ReportPropertyChanging("ApplicationId");
                     // SetValidValue for a Guid has no null check, so any value, including
                     // Guid.Empty, is accepted here.
-                    _ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ApplicationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ApplicationId");
                 }
             }
         }
         private global::System.Guid _ApplicationId;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -113,7 +113,7 @@ namespace TestProject.Web
             {
                 this.ReportPropertyChanging("Description");
                 // Description is the only nullable scalar, so passing true lets null through.
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Description");
             }
         }
@@ -130,15 +130,15 @@ namespace TestProject.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Me__Appli__4B7734FF", "aspnet_Membership")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_Membership> aspnet_Membership
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__aspnet_Me__Appli__4B7734FF", "aspnet_Membership")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Membership> aspnet_Membership
         {
             get
             {
                 // The related collection is resolved through the relationship manager on every
                 // get, so the same tracked collection is shared rather than held in a field. The
                 // association name string must match the model exactly.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Membership>("TalmeLin_devModel.FK__aspnet_Me__Appli__4B7734FF", "aspnet_Membership");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Membership>("TorvonoTraining_devModel.FK__aspnet_Me__Appli__4B7734FF", "aspnet_Membership");
             }
             set
             {
@@ -147,7 +147,7 @@ namespace TestProject.Web
                 // to attach a deserialized collection.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Membership>("TalmeLin_devModel.FK__aspnet_Me__Appli__4B7734FF", "aspnet_Membership", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Membership>("TorvonoTraining_devModel.FK__aspnet_Me__Appli__4B7734FF", "aspnet_Membership", value);
                 }
             }
         }
@@ -155,18 +155,18 @@ namespace TestProject.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Pa__Appli__7D0E9093", "aspnet_Paths")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_Paths> aspnet_Paths
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__aspnet_Pa__Appli__7D0E9093", "aspnet_Paths")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Paths> aspnet_Paths
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Paths>("TalmeLin_devModel.FK__aspnet_Pa__Appli__7D0E9093", "aspnet_Paths");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Paths>("TorvonoTraining_devModel.FK__aspnet_Pa__Appli__7D0E9093", "aspnet_Paths");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Paths>("TalmeLin_devModel.FK__aspnet_Pa__Appli__7D0E9093", "aspnet_Paths", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Paths>("TorvonoTraining_devModel.FK__aspnet_Pa__Appli__7D0E9093", "aspnet_Paths", value);
                 }
             }
         }
@@ -174,18 +174,18 @@ namespace TestProject.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Roles")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_Roles> aspnet_Roles
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Roles")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Roles> aspnet_Roles
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Roles>("TalmeLin_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Roles");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Roles>("TorvonoTraining_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Roles");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Roles>("TalmeLin_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Roles", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Roles>("TorvonoTraining_devModel.FK__aspnet_Ro__Appli__69FBBC1F", "aspnet_Roles", value);
                 }
             }
         }
@@ -193,18 +193,18 @@ namespace TestProject.Web
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TalmeLin_devModel", "FK__aspnet_Us__Appli__3B40CD36", "aspnet_Users")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_Users> aspnet_Users
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TorvonoTraining_devModel", "FK__aspnet_Us__Appli__3B40CD36", "aspnet_Users")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Users> aspnet_Users
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Users>("TalmeLin_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Users>("TorvonoTraining_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Users>("TalmeLin_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Users>("TorvonoTraining_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Users", value);
                 }
             }
         }

@@ -26,13 +26,13 @@ namespace TestProject.Web
 
             public string ApplicationName { get; set; }
 
-            public System.Data.Objects.DataClasses.EntityCollection<aspnet_Membership> aspnet_Membership { get; set; }
+            public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Membership> aspnet_Membership { get; set; }
 
-            public System.Data.Objects.DataClasses.EntityCollection<aspnet_Paths> aspnet_Paths { get; set; }
+            public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Paths> aspnet_Paths { get; set; }
 
-            public System.Data.Objects.DataClasses.EntityCollection<aspnet_Roles> aspnet_Roles { get; set; }
+            public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Roles> aspnet_Roles { get; set; }
 
-            public System.Data.Objects.DataClasses.EntityCollection<aspnet_Users> aspnet_Users { get; set; }
+            public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<aspnet_Users> aspnet_Users { get; set; }
 
             public string Description { get; set; }
 

@@ -1,7 +1,7 @@
 namespace TestProject.Web
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using System.Xml.Serialization;

@@ -1,0 +1,27 @@
+// The tests share one process-wide DataDirectory, so they run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TestProject.Web.Tests
+{
+    using System;
+    using System.IO;
+    using System.ServiceModel.DomainServices.Server;
+    using TestProject.Web.Host;
+
+    // Each test gets a new SQLite database: |DataDirectory| in the connection string points at a new folder.
+    public static class TestDatabase
+    {
+        public static void Create()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "TestProject.Web.Tests", Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            Program.EnsureDatabase();
+        }
+
+        public static void Submit(DomainService1 service, DomainOperation operation, object entity, object original = null)
+        {
+            service.Submit(new ChangeSet(new[] { new ChangeSetEntry { Id = 1, Operation = operation, Entity = entity, OriginalEntity = original } }));
+        }
+    }
+}
