@@ -77,7 +77,7 @@ namespace TestProject.Web.Host
             }
         }
 
-        public static void Query(string method, TextWriter output)
+        private static void Query(string method, TextWriter output)
         {
             MethodInfo query = typeof(DomainService1).GetMethod(method, Type.EmptyTypes);
             if (query == null || !query.ReturnType.IsGenericType || query.ReturnType.GetGenericTypeDefinition() != typeof(IQueryable<>))
@@ -94,7 +94,7 @@ namespace TestProject.Web.Host
             }
         }
 
-        public static void Submit(Stream changeSetXml, TextWriter output)
+        private static void Submit(Stream changeSetXml, TextWriter output)
         {
             DataContractSerializer serializer = new DataContractSerializer(typeof(List<ChangeSetEntry>), EntityTypes());
             List<ChangeSetEntry> entries = (List<ChangeSetEntry>)serializer.ReadObject(changeSetXml);
@@ -109,7 +109,7 @@ namespace TestProject.Web.Host
         }
 
         // The entity types of DomainService1's query methods.
-        public static IEnumerable<Type> EntityTypes()
+        private static IEnumerable<Type> EntityTypes()
         {
             return typeof(DomainService1).GetMethods()
                 .Where(m => m.ReturnType.IsGenericType && m.ReturnType.GetGenericTypeDefinition() == typeof(IQueryable<>))
