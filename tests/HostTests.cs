@@ -30,9 +30,7 @@ namespace TestProject.Web.Tests
         [Fact]
         public void StartMakesTheDatabaseFromTheSchemaThenSubmitsAndQueries()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "TestProject.Web.Tests", Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            string folder = TestDatabase.NewFolder();
             string changes = Path.Combine(folder, "changes.xml");
             File.WriteAllText(changes, File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "changes.xml")), Encoding.UTF8);
 

@@ -11,11 +11,18 @@ namespace TestProject.Web.Tests
     // Each test gets a new SQLite database: |DataDirectory| in the connection string points at a new folder.
     public static class TestDatabase
     {
-        public static void Create()
+        // Points |DataDirectory| at a new, empty folder and returns it.
+        public static string NewFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), "TestProject.Web.Tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            return folder;
+        }
+
+        public static void Create()
+        {
+            NewFolder();
             Program.EnsureDatabase();
         }
 
