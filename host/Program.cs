@@ -1,6 +1,7 @@
 // The host example: it does the RIA host's part for DomainService1, and no more.
 //   query <method>   calls that query method and writes the entities as DataContract XML
 //   submit <file>    reads DataContract XML of ChangeSetEntry items, submits them and prints one line per entry
+// It signs no one in: DomainService1 serves it as an anonymous caller.
 namespace TestProject.Web.Host
 {
     using System;
@@ -79,16 +80,11 @@ namespace TestProject.Web.Host
 
         private static void Query(string method, TextWriter output)
         {
-            MethodInfo query = typeof(DomainService1).GetMethod(method, Type.EmptyTypes);
-            if (query == null || !query.ReturnType.IsGenericType || query.ReturnType.GetGenericTypeDefinition() != typeof(IQueryable<>))
-            {
-                throw new ArgumentException(method + " is not a query method of DomainService1.");
-            }
-            Type entityType = query.ReturnType.GetGenericArguments()[0];
             using (DomainService1 service = new DomainService1())
             {
-                object[] entities = ((IQueryable<object>)query.Invoke(service, BindingFlags.DoNotWrapExceptions, null, null, null)).ToArray();
-                Array result = Array.CreateInstance(entityType, entities.Length);
+                IQueryable query = service.Query(method);
+                object[] entities = Enumerable.Cast<object>(query).ToArray();
+                Array result = Array.CreateInstance(query.ElementType, entities.Length);
                 entities.CopyTo(result, 0);
                 Write(result, output);
             }

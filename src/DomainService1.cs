@@ -153,11 +153,13 @@ namespace TestProject.Web
             }
         }
 
+        [RequiresRole("Administrator")]
         public IQueryable<aspnet_Membership> GetAspnet_Membership()
         {
             return this.ObjectContext.aspnet_Membership;
         }
 
+        [RequiresRole("Administrator")]
         public void InsertAspnet_Membership(aspnet_Membership aspnet_Membership)
         {
             if ((aspnet_Membership.EntityState == EntityState.Detached))
@@ -170,11 +172,13 @@ namespace TestProject.Web
             }
         }
 
+        [RequiresRole("Administrator")]
         public void UpdateAspnet_Membership(aspnet_Membership currentaspnet_Membership)
         {
             this.ObjectContext.aspnet_Membership.AttachAsModified(currentaspnet_Membership, this.ChangeSet.GetOriginal(currentaspnet_Membership));
         }
 
+        [RequiresRole("Administrator")]
         public void DeleteAspnet_Membership(aspnet_Membership aspnet_Membership)
         {
             if ((aspnet_Membership.EntityState == EntityState.Detached))
@@ -333,6 +337,7 @@ namespace TestProject.Web
             return this.ObjectContext.aspnet_Roles;
         }
 
+        [RequiresRole("Administrator")]
         public void InsertAspnet_Roles(aspnet_Roles aspnet_Roles)
         {
             if ((aspnet_Roles.EntityState == EntityState.Detached))
@@ -345,11 +350,13 @@ namespace TestProject.Web
             }
         }
 
+        [RequiresRole("Administrator")]
         public void UpdateAspnet_Roles(aspnet_Roles currentaspnet_Roles)
         {
             this.ObjectContext.aspnet_Roles.AttachAsModified(currentaspnet_Roles, this.ChangeSet.GetOriginal(currentaspnet_Roles));
         }
 
+        [RequiresRole("Administrator")]
         public void DeleteAspnet_Roles(aspnet_Roles aspnet_Roles)
         {
             if ((aspnet_Roles.EntityState == EntityState.Detached))
@@ -1203,11 +1210,13 @@ namespace TestProject.Web
             }
         }
 
+        [RequiresRole("Administrator")]
         public IQueryable<Membership> GetMemberships()
         {
             return this.ObjectContext.Memberships;
         }
 
+        [RequiresRole("Administrator")]
         public void InsertMembership(Membership membership)
         {
             if ((membership.EntityState == EntityState.Detached))
@@ -1220,11 +1229,13 @@ namespace TestProject.Web
             }
         }
 
+        [RequiresRole("Administrator")]
         public void UpdateMembership(Membership currentMembership)
         {
             this.ObjectContext.Memberships.AttachAsModified(currentMembership, this.ChangeSet.GetOriginal(currentMembership));
         }
 
+        [RequiresRole("Administrator")]
         public void DeleteMembership(Membership membership)
         {
             if ((membership.EntityState == EntityState.Detached))
@@ -1768,6 +1779,7 @@ namespace TestProject.Web
             return this.ObjectContext.Roles;
         }
 
+        [RequiresRole("Administrator")]
         public void InsertRole(Role role)
         {
             if ((role.EntityState == EntityState.Detached))
@@ -1780,11 +1792,13 @@ namespace TestProject.Web
             }
         }
 
+        [RequiresRole("Administrator")]
         public void UpdateRole(Role currentRole)
         {
             this.ObjectContext.Roles.AttachAsModified(currentRole, this.ChangeSet.GetOriginal(currentRole));
         }
 
+        [RequiresRole("Administrator")]
         public void DeleteRole(Role role)
         {
             if ((role.EntityState == EntityState.Detached))
@@ -2288,11 +2302,13 @@ namespace TestProject.Web
             }
         }
 
+        [RequiresRole("Administrator")]
         public IQueryable<UsersOpenAuthAccount> GetUsersOpenAuthAccounts()
         {
             return this.ObjectContext.UsersOpenAuthAccounts;
         }
 
+        [RequiresRole("Administrator")]
         public void InsertUsersOpenAuthAccount(UsersOpenAuthAccount usersOpenAuthAccount)
         {
             if ((usersOpenAuthAccount.EntityState == EntityState.Detached))
@@ -2305,11 +2321,13 @@ namespace TestProject.Web
             }
         }
 
+        [RequiresRole("Administrator")]
         public void UpdateUsersOpenAuthAccount(UsersOpenAuthAccount currentUsersOpenAuthAccount)
         {
             this.ObjectContext.UsersOpenAuthAccounts.AttachAsModified(currentUsersOpenAuthAccount, this.ChangeSet.GetOriginal(currentUsersOpenAuthAccount));
         }
 
+        [RequiresRole("Administrator")]
         public void DeleteUsersOpenAuthAccount(UsersOpenAuthAccount usersOpenAuthAccount)
         {
             if ((usersOpenAuthAccount.EntityState == EntityState.Detached))
@@ -2323,11 +2341,13 @@ namespace TestProject.Web
             }
         }
 
+        [RequiresRole("Administrator")]
         public IQueryable<UsersOpenAuthData> GetUsersOpenAuthDatas()
         {
             return this.ObjectContext.UsersOpenAuthDatas;
         }
 
+        [RequiresRole("Administrator")]
         public void InsertUsersOpenAuthData(UsersOpenAuthData usersOpenAuthData)
         {
             if ((usersOpenAuthData.EntityState == EntityState.Detached))
@@ -2340,11 +2360,13 @@ namespace TestProject.Web
             }
         }
 
+        [RequiresRole("Administrator")]
         public void UpdateUsersOpenAuthData(UsersOpenAuthData currentUsersOpenAuthData)
         {
             this.ObjectContext.UsersOpenAuthDatas.AttachAsModified(currentUsersOpenAuthData, this.ChangeSet.GetOriginal(currentUsersOpenAuthData));
         }
 
+        [RequiresRole("Administrator")]
         public void DeleteUsersOpenAuthData(UsersOpenAuthData usersOpenAuthData)
         {
             if ((usersOpenAuthData.EntityState == EntityState.Detached))

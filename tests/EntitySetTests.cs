@@ -5,6 +5,7 @@ namespace TestProject.Web.Tests
     using System.Data.Entity.Core.Objects.DataClasses;
     using System.Linq;
     using System.Reflection;
+    using System.Security.Principal;
     using System.ServiceModel.DomainServices.Server;
     using TestProject.Web.Host;
     using Xunit;
@@ -44,11 +45,12 @@ namespace TestProject.Web.Tests
             return entity;
         }
 
-        private static object[] Query(MethodInfo getter)
+        private static object[] Query(string getter)
         {
             using (DomainService1 service = new DomainService1())
             {
-                return ((IQueryable<object>)getter.Invoke(service, null)).ToArray();
+                service.Initialize(TestDatabase.Administrator);
+                return Enumerable.Cast<object>(service.Query(getter)).ToArray();
             }
         }
 
@@ -76,7 +78,7 @@ namespace TestProject.Web.Tests
                 {
                     TestDatabase.Submit(service, DomainOperation.Insert, entity);
                 }
-                AssertStored(entity, Query(getter).Single());
+                AssertStored(entity, Query(getter.Name).Single());
 
                 // Round has its key alone: nothing to update.
                 PropertyInfo changed = Scalars(type).FirstOrDefault(p => !p.GetCustomAttribute<EdmScalarPropertyAttribute>().EntityKeyProperty);
@@ -88,15 +90,39 @@ namespace TestProject.Web.Tests
                     {
                         TestDatabase.Submit(service, DomainOperation.Update, current, NewEntity(type));
                     }
-                    AssertStored(current, Query(getter).Single());
+                    AssertStored(current, Query(getter.Name).Single());
                 }
 
                 using (DomainService1 service = new DomainService1())
                 {
                     TestDatabase.Submit(service, DomainOperation.Delete, NewEntity(type));
                 }
-                Assert.Empty(Query(getter));
+                Assert.Empty(Query(getter.Name));
             }
+        }
+
+        private static ChangeSet Inserting(object entity)
+        {
+            return new ChangeSet(new[] { new ChangeSetEntry { Id = 1, Operation = DomainOperation.Insert, Entity = entity } });
+        }
+
+        [Fact]
+        public void RoleAndSignInAccountChangesAreRefusedWithoutTheAdministratorRole()
+        {
+            TestDatabase.Create();
+            using (DomainService1 service = new DomainService1())
+            {
+                // No host has signed the caller in.
+                Assert.Throws<UnauthorizedAccessException>(() => service.Submit(Inserting(NewEntity(typeof(aspnet_Roles)))));
+            }
+            using (DomainService1 service = new DomainService1())
+            {
+                service.Initialize(new DomainServiceContext(new GenericPrincipal(new GenericIdentity("ana"), new[] { "Player" })));
+                Assert.Throws<UnauthorizedAccessException>(() => service.Submit(Inserting(NewEntity(typeof(UsersOpenAuthAccount)))));
+                Assert.Throws<UnauthorizedAccessException>(() => service.Query("GetUsersOpenAuthAccounts"));
+            }
+            Assert.Empty(Query("GetAspnet_Roles"));
+            Assert.Empty(Query("GetUsersOpenAuthAccounts"));
         }
     }
 }

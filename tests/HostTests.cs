@@ -48,6 +48,10 @@ namespace TestProject.Web.Tests
             Assert.NotEmpty(error);
             Assert.Equal(1, Run(new[] { "query", "GetNothing" }, out _, out error));
             Assert.Contains("GetNothing", error);
+            // The host signs no one in: the membership rows are refused to it.
+            Assert.Equal(1, Run(new[] { "query", "GetAspnet_Membership" }, out string membership, out error));
+            Assert.Equal("Access to GetAspnet_Membership is denied: it requires the role Administrator.", error.Trim());
+            Assert.Empty(membership);
         }
     }
 }

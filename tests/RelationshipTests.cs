@@ -27,6 +27,7 @@ namespace TestProject.Web.Tests
             user.Roles.Add(role);
             using (DomainService1 service = new DomainService1())
             {
+                service.Initialize(TestDatabase.Administrator);
                 service.Submit(new ChangeSet(new[]
                 {
                     Insert(1, Application.CreateApplication("Plant", ApplicationId)),
