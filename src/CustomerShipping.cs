@@ -157,7 +157,7 @@ namespace TestProject.Web
         /// <summary>
         /// Starts at 0 until the factory or the store sets the key.
         /// </summary>
-        private int _CustomerShippingID = default(int);
+        private int _CustomerShippingID;
         partial void OnCustomerShippingIDChanging(int value);
         partial void OnCustomerShippingIDChanged();
     
@@ -213,7 +213,7 @@ namespace TestProject.Web
                 OnRoundChanged();
             }
         }
-        private int _Round = default(int);
+        private int _Round;
         partial void OnRoundChanging(int value);
         partial void OnRoundChanged();
     
@@ -239,7 +239,7 @@ namespace TestProject.Web
                 OnCustomerIDChanged();
             }
         }
-        private int _CustomerID = default(int);
+        private int _CustomerID;
         partial void OnCustomerIDChanging(int value);
         partial void OnCustomerIDChanged();
     
@@ -287,7 +287,7 @@ namespace TestProject.Web
                 OnOrderNumberChanged();
             }
         }
-        private int _OrderNumber = default(int);
+        private int _OrderNumber;
         partial void OnOrderNumberChanging(int value);
         partial void OnOrderNumberChanged();
     
@@ -313,7 +313,7 @@ namespace TestProject.Web
                 OnPartIDChanged();
             }
         }
-        private int _PartID = default(int);
+        private int _PartID;
         partial void OnPartIDChanging(int value);
         partial void OnPartIDChanged();
     

@@ -464,122 +464,122 @@ namespace TestProject.Web
             public global::System.Nullable<int> AppliedHours
             {
                 get => appliedHours;
-                set => appliedHours = (value);
+                set => appliedHours = value;
             }
             public global::System.Nullable<int> Attitude
             {
                 get => attitude;
-                set => attitude = (value);
+                set => attitude = value;
             }
             public global::System.Nullable<decimal> BasePay
             {
                 get => basePay;
-                set => basePay = (value);
+                set => basePay = value;
             }
             public global::System.Nullable<int> Education
             {
                 get => education;
-                set => education = (value);
+                set => education = value;
             }
             public global::System.Nullable<int> Effort
             {
                 get => effort;
-                set => effort = (value);
+                set => effort = value;
             }
             public global::System.Nullable<int> Energy
             {
                 get => energy;
-                set => energy = (value);
+                set => energy = value;
             }
             public global::System.Nullable<int> Experience
             {
                 get => experience;
-                set => experience = (value);
+                set => experience = value;
             }
             public global::System.Nullable<decimal> Incentives
             {
                 get => incentives;
-                set => incentives = (value);
+                set => incentives = value;
             }
             public int LaborCategory
             {
                 get => laborCategory;
-                set => laborCategory = (value);
+                set => laborCategory = value;
             }
             public global::System.Nullable<decimal> LaborCost
             {
                 get => laborCost;
-                set => laborCost = (value);
+                set => laborCost = value;
             }
             public int LaborID
             {
                 get => laborID;
-                set => laborID = (value);
+                set => laborID = value;
             }
             public string LaborName
             {
                 get => laborName;
-                set => laborName = (value);
+                set => laborName = value;
             }
             public int LaborType
             {
                 get => laborType;
-                set => laborType = (value);
+                set => laborType = value;
             }
             public global::System.Nullable<int> Number
             {
                 get => number;
-                set => number = (value);
+                set => number = value;
             }
             public global::System.Nullable<decimal> OvertimeCost
             {
                 get => overtimeCost;
-                set => overtimeCost = (value);
+                set => overtimeCost = value;
             }
             public global::System.Nullable<int> OvertimeHours
             {
                 get => overtimeHours;
-                set => overtimeHours = (value);
+                set => overtimeHours = value;
             }
             public global::System.Nullable<int> RequiredLabor
             {
                 get => requiredLabor;
-                set => requiredLabor = (value);
+                set => requiredLabor = value;
             }
             public global::System.Nullable<int> RequiredLaborHours
             {
                 get => requiredLaborHours;
-                set => requiredLaborHours = (value);
+                set => requiredLaborHours = value;
             }
             public global::System.Nullable<int> Skill
             {
                 get => skill;
-                set => skill = (value);
+                set => skill = value;
             }
             public global::System.Nullable<decimal> TotalCost
             {
                 get => totalCost;
-                set => totalCost = (value);
+                set => totalCost = value;
             }
             public global::System.Nullable<int> TotalLabor
             {
                 get => totalLabor;
-                set => totalLabor = (value);
+                set => totalLabor = value;
             }
             public global::System.Nullable<int> TotalLaborPool
             {
                 get => totalLaborPool;
-                set => totalLaborPool = (value);
+                set => totalLaborPool = value;
             }
             public global::System.Nullable<int> TrainingLevel
             {
                 get => trainingLevel;
-                set => trainingLevel = (value);
+                set => trainingLevel = value;
             }
             public int UnionOpinion
             {
                 get => unionOpinion;
-                set => unionOpinion = (value);
+                set => unionOpinion = value;
             }
         }
     }
