@@ -401,7 +401,7 @@ namespace TestProject.Web
             set
             {
                 ReportPropertyChanging("NHIncen");
-                // The NH, PRH and POH groups each carry the same eight decimal factors with
+                // The NH, PRH and POH groups each carry the same nine decimal factors with
                 // matching suffixes. Adding a factor to one group without the others, or without a
                 // matching entry in PlayerLaborMetadata, breaks that symmetry.
                 _NHIncen = StructuralObject.SetValidValue(value);

@@ -83,8 +83,8 @@ namespace TestProject.Web
         /// <summary>
         /// Xml and Soap serialization skip this collection, but the DataContractSerializer writes
         /// it because of DataMember. Only DataContract transport carries related rows with the
-        /// Round. The first argument of the relationship attribute and the strings in the getter
-        /// and setter must name the same association and role as the model, exactly and case
+        /// Round. The relationship attribute and the strings in the getter and setter must
+        /// name the same association and role as the model, exactly and case
         /// included. If they drift apart, lookups fail at run time, not at compile time. The same
         /// holds for every navigation property below.
         /// </summary>

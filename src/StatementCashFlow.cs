@@ -244,8 +244,6 @@ namespace TestProject.Web
         {
             get
             {
-                // This uses the StatementCashFlow relationship, not the ShippingStrategy one, so
-                // the two entities do not share a related-end name.
                 return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("TorvonoTraining_devModel.FK__Statement__UserI__3CBF0154", "Users").Value;
             }
             set

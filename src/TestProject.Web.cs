@@ -46,8 +46,9 @@ namespace TestProject.Web
         #endregion
         #region Primitive Properties
         /// <summary>
-        /// ApplicationId is a plain scalar, not part of the key. Changing it does not move the
-        /// aspnet_Applications link; the two are kept in step only by whoever sets them.
+        /// ApplicationId is the foreign key of the aspnet_Applications link, not part of the key.
+        /// Once the entity is tracked, changing one moves the other; while it is detached, the two
+        /// are kept in step only by whoever sets them.
         /// </summary>
         [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -202,8 +203,8 @@ namespace TestProject.Web
                 // is not caught at compile time and fails when the property is first read.
                 return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TorvonoTraining_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications").Value;
             }
-            // Assigning null clears the link; assigning another application repoints it. The
-            // change is tracked through the relationship manager, not through ApplicationId.
+            // Assigning null clears the link; assigning another application repoints it. On a
+            // tracked entity this also sets ApplicationId.
             set
             {
                 ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TorvonoTraining_devModel.FK__aspnet_Us__Appli__3B40CD36", "aspnet_Applications").Value = value;
@@ -608,8 +609,8 @@ namespace TestProject.Web
             set
             {
                 this.ReportPropertyChanging("Message");
-                // The text columns that follow this one accept null. An event may omit message,
-                // paths, URL, exception type and details.
+                // The text columns that follow this one, all but MachineName, accept null. An event
+                // may omit message, paths, URL, exception type and details.
                 _Message = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Message");
             }

@@ -100,8 +100,8 @@ namespace TestProject.Web
             }
             set
             {
-                // diagram_id is the entity key, so as with SupplierStratID the unchanged-value
-                // check avoids reporting a key modification on a tracked entity.
+                // diagram_id is the entity key, so the unchanged-value check avoids reporting a
+                // key modification on a tracked entity.
                 if (_diagram_id != value)
                 {
                     ReportPropertyChanging("diagram_id");
