@@ -116,11 +116,6 @@ namespace TestProject.Web
             this.ContextOptions.LazyLoadingEnabled = false;
         }
 
-        public TorvonoTraining_devEntities(string connectionString) : base(connectionString, "TorvonoTraining_devEntities")
-        {
-            this.ContextOptions.LazyLoadingEnabled = false;
-        }
-
         public ObjectSet<AccountsPayable> AccountsPayables
         {
             get { return _AccountsPayables ?? (_AccountsPayables = base.CreateObjectSet<AccountsPayable>("AccountsPayables")); }
